@@ -1,0 +1,38 @@
+using System;
+using System.Windows.Forms;
+using ellaDor.LDM.Shared.Utilities;
+
+namespace ellaDor.LDM.Host
+{
+    /// <summary>
+    /// The start: does the part of the main program that loads the plug-ins. The first argument
+    /// picks what it opens.
+    /// </summary>
+    public static class Program
+    {
+        [STAThread]
+        public static int Main(string[] args)
+        {
+            int userId;
+            GlobalRepository.Common.UserId = int.TryParse(Environment.GetEnvironmentVariable("LDM_USER_ID"), out userId) ? userId : 1;
+            Application.EnableVisualStyles();
+            string command = args.Length > 0 ? args[0] : string.Empty;
+            switch (command)
+            {
+                default:
+                    Console.Error.WriteLine("usage: LDM.Host.exe <command> [arguments]");
+                    return 1;
+            }
+        }
+
+        private static void ShowInForm(string title, Control content)
+        {
+            Form form = new Form();
+            form.Text = title;
+            form.Size = new System.Drawing.Size(Math.Max(content.Width + 40, 400), Math.Max(content.Height + 80, 200));
+            content.Dock = DockStyle.Fill;
+            form.Controls.Add(content);
+            Application.Run(form);
+        }
+    }
+}
