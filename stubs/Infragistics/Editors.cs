@@ -288,13 +288,13 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 RadioButton button = new RadioButton();
                 button.Text = this.items[i].DisplayText;
-                button.AutoSize = true;
                 button.Location = new Point(0, top);
+                button.Size = new Size(this.Width, this.Font.Height + 4);
                 button.Checked = i == this.checkedIndex;
                 button.CheckedChanged += this.Button_CheckedChanged;
                 this.buttons.Add(button);
                 this.Controls.Add(button);
-                top += button.PreferredSize.Height + this.ItemSpacingVertical;
+                top += button.Height + this.ItemSpacingVertical;
             }
             if (this.checkedIndex >= this.items.Count) this.checkedIndex = -1;
             this.ResumeLayout();
