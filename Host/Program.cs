@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 using ellaDor.LDM.Shared.Utilities;
+using ellaDor.LDM.Shared.Utilities.Structures;
+using ellaDor.LDM.UI.Plugins.OutlookSync.Helpers.Controls;
 
 namespace ellaDor.LDM.Host
 {
@@ -19,6 +21,12 @@ namespace ellaDor.LDM.Host
             string command = args.Length > 0 ? args[0] : string.Empty;
             switch (command)
             {
+                case "date-range":
+                    DateRangeSelector selector = new DateRangeSelector();
+                    DateRange minMax = new DateRange(DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1));
+                    selector.Configure(minMax, new DateRange(DateTime.Today.AddDays(-7), minMax.EndDate), ConstantsAndEnums.DateRangeOptions.SpecificDate, ConstantsAndEnums.DateRangeOptions.Latest);
+                    ShowInForm("Date Range", selector);
+                    return 0;
                 default:
                     Console.Error.WriteLine("usage: LDM.Host.exe <command> [arguments]");
                     return 1;
