@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
+using DataDynamics.ActiveReports.Viewer;
 using ellaDor.LDM.Shared.Utilities;
+using ellaDor.LDM.UI.Plugins.Directory.Printing.Reports;
 
 namespace ellaDor.LDM.Host
 {
@@ -19,10 +21,34 @@ namespace ellaDor.LDM.Host
             string command = args.Length > 0 ? args[0] : string.Empty;
             switch (command)
             {
+                case "directory-print":
+                    return DirectoryPrint(args);
                 default:
                     Console.Error.WriteLine("usage: LDM.Host.exe <command> [arguments]");
                     return 1;
             }
+        }
+
+        /// <summary>
+        /// What the main program does when a directory entity is printed: the entity's search
+        /// state is held in GlobalRepository.ComprehensiveSearch and the report fills a viewer.
+        /// </summary>
+        private static int DirectoryPrint(string[] args)
+        {
+            int entityID;
+            int entityTypeCode;
+            if (args.Length < 4 || !int.TryParse(args[2], out entityID) || !int.TryParse(args[3], out entityTypeCode))
+            {
+                Console.Error.WriteLine("usage: LDM.Host.exe directory-print <sourceDB> <entityID> <entityTypeCode>");
+                return 1;
+            }
+            GlobalRepository.ComprehensiveSearch.SourceDB = args[1];
+            GlobalRepository.ComprehensiveSearch.EntityTypeCode = entityTypeCode;
+            Viewer viewer = new Viewer();
+            viewer.Size = new System.Drawing.Size(680, 880);
+            new DirectoryPrintFunctionality().RunReport(args[1], entityID, entityTypeCode, viewer);
+            ShowInForm("Directory print", viewer);
+            return 0;
         }
 
         private static void ShowInForm(string title, Control content)
