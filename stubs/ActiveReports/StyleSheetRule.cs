@@ -1,5 +1,5 @@
-// Stand-in for the style sheet library that comes with the commercial ActiveReports report
-// engine (not to be had here): a named rule of a report's style sheet, kept as written.
+// Stand-in for the commercial ActiveReports report engine (not to be had here): the rule type of
+// the style sheet library that comes with it, a named rule of a report's style sheet, kept as written.
 namespace DDCssLib
 {
     public class StyleSheetRule
