@@ -5,6 +5,8 @@ using ellaDor.LDM.Shared.Utilities;
 using ellaDor.LDM.Shared.Utilities.Structures;
 using ellaDor.LDM.UI.Plugins.OutlookSync.Helpers.Controls;
 using ellaDor.LDM.UI.Plugins.Directory.Printing.Reports;
+using ellaDor.LDM.Business.Lite.Calendar.Extension;
+using ellaDor.LDM.UI.Plugins.Calendar.Printing.Containers;
 
 namespace ellaDor.LDM.Host
 {
@@ -31,6 +33,8 @@ namespace ellaDor.LDM.Host
                     return 0;
                 case "directory-print":
                     return DirectoryPrint(args);
+                case "calendar-print":
+                    return CalendarPrint(args);
                 default:
                     Console.Error.WriteLine("usage: LDM.Host.exe <command> [arguments]");
                     return 1;
@@ -56,6 +60,28 @@ namespace ellaDor.LDM.Host
             viewer.Size = new System.Drawing.Size(680, 880);
             new DirectoryPrintFunctionality().RunReport(args[1], entityID, entityTypeCode, viewer);
             ShowInForm("Directory print", viewer);
+            return 0;
+        }
+
+        /// <summary>
+        /// What the main program's calendar does on Print: the print screen opens on the calendar
+        /// shown, here a user's, a group's or a case's (by ID; the signed-in user by default) for
+        /// the week of today.
+        /// </summary>
+        private static int CalendarPrint(string[] args)
+        {
+            ConstantsAndEnums.CalendarViews view = ConstantsAndEnums.CalendarViews.Users;
+            int id = GlobalRepository.Common.UserId;
+            if ((args.Length > 1 && !Enum.TryParse(args[1], true, out view)) || (args.Length > 2 && !int.TryParse(args[2], out id)))
+            {
+                Console.Error.WriteLine("usage: LDM.Host.exe calendar-print [Users|Groups|Cases] [id]");
+                return 1;
+            }
+            CalendarSelectionInfo selection = new CalendarSelectionInfo(id);
+            selection.CalendarView = view;
+            // The print screen's value of its Week period option.
+            selection.PeriodView = (ConstantsAndEnums.CalendarViews)32;
+            ShowInForm("Calendar print", new CalendarPrintContainer(selection));
             return 0;
         }
 

@@ -93,7 +93,16 @@ namespace ellaDor.LDM.Configuration
             {
                 data.ReadXml(file, XmlReadMode.ReadSchema);
             }
-            return data.Tables.Contains("TaskCategories") ? data.Tables["TaskCategories"].Copy() : new DataTable("TaskCategories");
+            DataTable categories = data.Tables.Contains("TaskCategories") ? data.Tables["TaskCategories"].Copy() : new DataTable("TaskCategories");
+            if (categories.Columns.Contains("CategoryID"))
+            {
+                // First, the choice of every category: the calendar print filters by none of ID 0.
+                DataRow all = categories.NewRow();
+                all["CategoryID"] = 0;
+                all["CategoryName"] = "All Categories";
+                categories.Rows.InsertAt(all, 0);
+            }
+            return categories;
         }
 
         public static class Settings

@@ -12,7 +12,8 @@ using ellaDor.LDM.Shared.Utilities.Structures;
 using ellaDor.LDM.Configuration;
 using ellaDor.LDM.Business.Lite.Calendar;
 using ellaDor.LDM.Business.Lite.Calendar.Extension;
-using ellaDor.LDM.Business.Lite.DataCache;
+using UsersAndGroups = ellaDor.LDM.Business.Lite.DataCache.UsersAndGroups;
+using Cases = ellaDor.LDM.Business.Lite.DataCache.Cases;
 using ellaDor.LDM.UI.Plugins.Calendar.Printing.Reports;
 
 namespace ellaDor.LDM.UI.Plugins.Calendar.Printing.Containers
@@ -522,9 +523,9 @@ namespace ellaDor.LDM.UI.Plugins.Calendar.Printing.Containers
                                 {
                                     // Filters combinedView, which holds the due-date task rows
                                     // gathered on earlier passes of this loop, and not taskTable.
-                                    // Gathered rows with no RecurrenceID (null or '0') are added
-                                    // again to reportData, stamped with the current day.
-                                    combinedView.DefaultView.RowFilter = string.Format("({0} IS NULL) OR ({0}='0')", "RecurrenceID");
+                                    // This owner's open gathered rows with no RecurrenceID (null or
+                                    // '0') are added again to reportData, stamped with the current day.
+                                    combinedView.DefaultView.RowFilter = string.Format("(({0} IS NULL) OR ({0}='0')) AND {1}=0 AND {2}={3}", "RecurrenceID", "IsCompleted", "UserID", ownerID);
                                     if (combinedView.DefaultView.Count > 0)
                                     {
                                         // A hit here counts as task content for the day, so the
@@ -1021,15 +1022,15 @@ namespace ellaDor.LDM.UI.Plugins.Calendar.Printing.Containers
                     switch (this.optCurrentSelection.CheckedIndex)
                     {
                         case 1:
+                        case 2:
                             date = startDateTime.ToLongDateString();
                             // Drops the weekday and its comma from the long date. The leading
                             // space that remains is the separator after the fixed text.
                             date = date.Substring(date.IndexOf(',') + 1);
                             this.reportTitle = string.Format("{0} - {1}{2}", this.reportTitle, "Weekly Calendar for the week of", date);
                             break;
-                        case 2:
-                            // monthName and year are set only by SetDefaultData.
-                            this.reportTitle = string.Format("{0} - {1} {2}, {3}", this.reportTitle, "Monthly Calendar for", this.monthName, this.year.ToString());
+                        case 3:
+                            this.reportTitle = string.Format("{0} - {1} {2}, {3}", this.reportTitle, "Monthly Calendar for", startDateTime.ToString("MMMM"), startDateTime.Year.ToString());
                             break;
                         default:
                             this.reportTitle = string.Format("{0} - {1} {2}", this.reportTitle, "Calendar for", startDateTime.ToLongDateString());

@@ -5,7 +5,7 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using ellaDor.LDM.Business.Lite;
 using ellaDor.LDM.Shared.Utilities;
-using ellaDor.LDM.Shared.Utilities.ConstantsAndEnums;
+using static ellaDor.LDM.Shared.Utilities.ConstantsAndEnums;
 
 namespace ellaDor.LDM.UI.Plugins.Calendar.Printing.Reports
 {
@@ -236,6 +236,7 @@ namespace ellaDor.LDM.UI.Plugins.Calendar.Printing.Reports
 						txtStartDateTime.Visible = false;
 						txtEndDateTime.Visible = false;
 						lblDateRangeHyphen.Visible = false;
+						taskPriorities = (TaskPriorities)int.Parse(txtCurrentPriority.Text.Trim());
 						// Any value not listed here prints as "Low".
 						switch (taskPriorities)
 						{
