@@ -81,7 +81,15 @@ namespace ellaDor.LDM.Host
             selection.CalendarView = view;
             // The print screen's value of its Week period option.
             selection.PeriodView = (ConstantsAndEnums.CalendarViews)32;
-            ShowInForm("Calendar print", new CalendarPrintContainer(selection));
+            CalendarPrintContainer container = new CalendarPrintContainer(selection);
+            Form form = new Form();
+            form.Text = "Calendar print";
+            form.ClientSize = container.Size;
+            container.Dock = DockStyle.Fill;
+            form.Controls.Add(container);
+            // A dialog, as the main program shows it: the screen's Close button closes it by its
+            // DialogResult.
+            form.ShowDialog();
             return 0;
         }
 

@@ -283,18 +283,25 @@ namespace Infragistics.Win.UltraWinEditors
                 old.Dispose();
             }
             this.buttons.Clear();
+            // The items stand side by side when they all fit in the width, else one a row.
+            int rowWidth = 0;
+            for (int i = 0; i < this.items.Count; i++)
+                rowWidth += TextRenderer.MeasureText(this.items[i].DisplayText ?? string.Empty, this.Font).Width + 24;
+            bool oneRow = rowWidth <= this.Width;
             int top = 0;
+            int left = 0;
             for (int i = 0; i < this.items.Count; i++)
             {
                 RadioButton button = new RadioButton();
                 button.Text = this.items[i].DisplayText;
-                button.Location = new Point(0, top);
-                button.Size = new Size(this.Width, this.Font.Height + 4);
+                button.Location = new Point(left, top);
+                button.Size = new Size(oneRow ? TextRenderer.MeasureText(button.Text ?? string.Empty, this.Font).Width + 24 : this.Width, this.Font.Height + 4);
                 button.Checked = i == this.checkedIndex;
                 button.CheckedChanged += this.Button_CheckedChanged;
                 this.buttons.Add(button);
                 this.Controls.Add(button);
-                top += button.Height + this.ItemSpacingVertical;
+                if (oneRow) left += button.Width;
+                else top += button.Height + this.ItemSpacingVertical;
             }
             if (this.checkedIndex >= this.items.Count) this.checkedIndex = -1;
             this.ResumeLayout();
