@@ -1,2 +1,0 @@
-// Stand-in for the Outlook object model (Outlook is reached through COM, not here).
-namespace Microsoft.Office.Interop.Outlook { }
