@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Forms;
+using ellaDor.LDM.Business.Lite.OutlookSync;
+using ellaDor.LDM.Services.Synchronizers.Outlook;
 using ellaDor.LDM.Shared.Utilities;
 
 namespace ellaDor.LDM.Host
@@ -19,8 +21,36 @@ namespace ellaDor.LDM.Host
             string command = args.Length > 0 ? args[0] : string.Empty;
             switch (command)
             {
+                case "sync":
+                    return Sync();
                 default:
                     Console.Error.WriteLine("usage: LDM.Host.exe <command> [arguments]");
+                    return 1;
+            }
+        }
+
+        /// <summary>
+        /// What the main program's scheduler does: synchronizes every saved profile and prints the
+        /// final result.
+        /// </summary>
+        private static int Sync()
+        {
+            ConstantsAndEnums.NotifyEvents? result = null;
+            SyncTracker.Notifiers.OutlookSyncCompleted += r => result = r;
+            new OutlookSynchronizer(OutlookCore.Identify()).Synchronize();
+            switch (result)
+            {
+                case null:
+                    Console.WriteLine("No saved Outlook sync profiles.");
+                    return 0;
+                case ConstantsAndEnums.NotifyEvents.OutlookSyncCompleted:
+                    Console.WriteLine("Outlook sync completed.");
+                    return 0;
+                case ConstantsAndEnums.NotifyEvents.OutlookSyncAbortedPartially:
+                    Console.WriteLine("Outlook sync partially aborted (see the Outlook sync log).");
+                    return 1;
+                default:
+                    Console.WriteLine("Outlook sync aborted (see the Outlook sync log).");
                     return 1;
             }
         }

@@ -59,7 +59,7 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
     #region Public Members
 
     private string SUMMARY_TEMPLATE = "{0} imported, {1} reconciled, {2} deleted.";
-    private string CONTACT_SUMMARY_TEMPLATE = "{0} imported, {1} deleted.";
+    private string CONTACT_SUMMARY_TEMPLATE = "{0} imported, {2} deleted.";
     public SyncAppointmentsDelegate SyncAppointmentsFunction;
     public SyncTasksDelegate SyncTasksFunction;
     public SyncContactsDelegate SyncContactsFunction;
