@@ -14,39 +14,42 @@ namespace ellaDor.LDM.Business.Lite
         /// </summary>
         public void SaveFromOutlook(Address contact, int owner)
         {
-            DataTable table = Database.Table("Contacts");
-            DataRow row = OutlookLinks.Find("Contacts", contact.StoreID, contact.ExternalID, owner);
-            bool isNew = row == null;
-            if (isNew)
+            lock (OutlookLinks.Gate)
             {
-                row = table.NewRow();
-                row["ContactID"] = Database.NextID("Contacts", "ContactID");
-                row["OwnerID"] = owner;
-                row["StoreID"] = contact.StoreID;
-                row["ExternalID"] = contact.ExternalID;
-                row["IsDeleted"] = false;
+                DataTable table = Database.Table("Contacts");
+                DataRow row = OutlookLinks.Find("Contacts", contact.StoreID, contact.ExternalID, owner);
+                bool isNew = row == null;
+                if (isNew)
+                {
+                    row = table.NewRow();
+                    row["ContactID"] = Database.NextID("Contacts", "ContactID");
+                    row["OwnerID"] = owner;
+                    row["StoreID"] = contact.StoreID;
+                    row["ExternalID"] = contact.ExternalID;
+                    row["IsDeleted"] = false;
+                }
+                row["FirstName"] = contact.FirstName;
+                row["LastName"] = contact.LastName;
+                row["CompanyName"] = contact.CompanyName;
+                row["Street"] = contact.Street;
+                row["City"] = contact.City;
+                row["State"] = contact.State;
+                row["PostalCode"] = contact.PostalCode;
+                row["Country"] = contact.Country;
+                row["BusinessPhone"] = contact.BusinessPhone;
+                row["HomePhone"] = contact.HomePhone;
+                row["MobilePhone"] = contact.MobilePhone;
+                row["Fax"] = contact.Fax;
+                row["Email"] = contact.Email;
+                row["Notes"] = contact.Notes;
+                row["ShareLevel"] = (int)contact.ShareLevel;
+                row["LastModifiedOn"] = contact.LastModified;
+                if (isNew)
+                {
+                    table.Rows.Add(row);
+                }
+                Database.Save();
             }
-            row["FirstName"] = contact.FirstName;
-            row["LastName"] = contact.LastName;
-            row["CompanyName"] = contact.CompanyName;
-            row["Street"] = contact.Street;
-            row["City"] = contact.City;
-            row["State"] = contact.State;
-            row["PostalCode"] = contact.PostalCode;
-            row["Country"] = contact.Country;
-            row["BusinessPhone"] = contact.BusinessPhone;
-            row["HomePhone"] = contact.HomePhone;
-            row["MobilePhone"] = contact.MobilePhone;
-            row["Fax"] = contact.Fax;
-            row["Email"] = contact.Email;
-            row["Notes"] = contact.Notes;
-            row["ShareLevel"] = (int)contact.ShareLevel;
-            row["LastModifiedOn"] = contact.LastModified;
-            if (isNew)
-            {
-                table.Rows.Add(row);
-            }
-            Database.Save();
         }
 
         /// <summary>

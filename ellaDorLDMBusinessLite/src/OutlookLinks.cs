@@ -12,6 +12,12 @@ namespace ellaDor.LDM.Business.Lite
     internal static class OutlookLinks
     {
         /// <summary>
+        /// Held while a change is made to the data: the sync saves appointments, tasks and
+        /// contacts on three threads at once.
+        /// </summary>
+        internal static readonly object Gate = new object();
+
+        /// <summary>
         /// The owner's items linked to the store: the ID column, ExternalID, LastModifiedOn and
         /// IsDeleted.
         /// </summary>
@@ -36,16 +42,19 @@ namespace ellaDor.LDM.Business.Lite
         /// </summary>
         internal static void DeleteByExternalID(string tableName, string idColumn, string[] childTables, string storeID, int owner, DataTable items)
         {
-            DataTable table = Database.Table(tableName);
-            foreach (DataRow item in items.Rows)
+            lock (Gate)
             {
-                string filter = "StoreID = '" + Escape(storeID) + "' AND ExternalID = '" + Escape(item["ExternalID"].ToString()) + "'" + (owner >= 0 ? " AND OwnerID = " + owner : string.Empty);
-                foreach (DataRow row in table.Select(filter))
+                DataTable table = Database.Table(tableName);
+                foreach (DataRow item in items.Rows)
                 {
-                    DeleteRow(row, idColumn, childTables);
+                    string filter = "StoreID = '" + Escape(storeID) + "' AND ExternalID = '" + Escape(item["ExternalID"].ToString()) + "'" + (owner >= 0 ? " AND OwnerID = " + owner : string.Empty);
+                    foreach (DataRow row in table.Select(filter))
+                    {
+                        DeleteRow(row, idColumn, childTables);
+                    }
                 }
+                Database.Save();
             }
-            Database.Save();
         }
 
         /// <summary>

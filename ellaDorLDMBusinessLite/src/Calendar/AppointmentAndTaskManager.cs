@@ -16,33 +16,36 @@ namespace ellaDor.LDM.Business.Lite.Calendar
         /// </summary>
         public void SaveFromOutlook(Appointment appointment)
         {
-            ExtendedAppointment extended = (ExtendedAppointment)appointment.Tag;
-            DataTable table = Database.Table("Appointments");
-            DataRow row = OutlookLinks.Find("Appointments", extended.StoreID, extended.ExternalID, extended.OwnerID);
-            bool isNew = row == null;
-            if (isNew)
+            lock (OutlookLinks.Gate)
             {
-                row = table.NewRow();
-                row["AppointmentID"] = Database.NextID("Appointments", "AppointmentID");
-                row["OwnerID"] = extended.OwnerID;
-                row["StoreID"] = extended.StoreID;
-                row["ExternalID"] = extended.ExternalID;
-                row["IsDeleted"] = false;
+                ExtendedAppointment extended = (ExtendedAppointment)appointment.Tag;
+                DataTable table = Database.Table("Appointments");
+                DataRow row = OutlookLinks.Find("Appointments", extended.StoreID, extended.ExternalID, extended.OwnerID);
+                bool isNew = row == null;
+                if (isNew)
+                {
+                    row = table.NewRow();
+                    row["AppointmentID"] = Database.NextID("Appointments", "AppointmentID");
+                    row["OwnerID"] = extended.OwnerID;
+                    row["StoreID"] = extended.StoreID;
+                    row["ExternalID"] = extended.ExternalID;
+                    row["IsDeleted"] = false;
+                }
+                row["Subject"] = appointment.Subject ?? string.Empty;
+                row["Description"] = appointment.Description ?? string.Empty;
+                row["Location"] = appointment.Location ?? string.Empty;
+                row["StartDateTime"] = appointment.StartDateTime;
+                row["EndDateTime"] = appointment.EndDateTime;
+                row["ShareLevel"] = (int)extended.ShareLevel;
+                row["CategoryID"] = OutlookLinks.CategoryID(Database.Table("AppointmentCategories"), extended.Category);
+                row["LastModifiedOn"] = extended.LastModified;
+                if (isNew)
+                {
+                    table.Rows.Add(row);
+                    OutlookLinks.AddSharing("AppointmentSharing", "AppointmentID", Convert.ToInt32(row["AppointmentID"]), extended.Sharing, extended.OwnerID);
+                }
+                Database.Save();
             }
-            row["Subject"] = appointment.Subject ?? string.Empty;
-            row["Description"] = appointment.Description ?? string.Empty;
-            row["Location"] = appointment.Location ?? string.Empty;
-            row["StartDateTime"] = appointment.StartDateTime;
-            row["EndDateTime"] = appointment.EndDateTime;
-            row["ShareLevel"] = (int)extended.ShareLevel;
-            row["CategoryID"] = OutlookLinks.CategoryID(Database.Table("AppointmentCategories"), extended.Category);
-            row["LastModifiedOn"] = extended.LastModified;
-            if (isNew)
-            {
-                table.Rows.Add(row);
-                OutlookLinks.AddSharing("AppointmentSharing", "AppointmentID", Convert.ToInt32(row["AppointmentID"]), extended.Sharing, extended.OwnerID);
-            }
-            Database.Save();
         }
 
         /// <summary>
@@ -50,33 +53,36 @@ namespace ellaDor.LDM.Business.Lite.Calendar
         /// </summary>
         public void SaveFromOutlook(Task task)
         {
-            DataTable table = Database.Table("Tasks");
-            DataRow row = OutlookLinks.Find("Tasks", task.StoreID, task.ExternalID, task.OwnerID);
-            bool isNew = row == null;
-            if (isNew)
+            lock (OutlookLinks.Gate)
             {
-                row = table.NewRow();
-                row["TaskID"] = Database.NextID("Tasks", "TaskID");
-                row["OwnerID"] = task.OwnerID;
-                row["StoreID"] = task.StoreID;
-                row["ExternalID"] = task.ExternalID;
-                row["IsDeleted"] = false;
+                DataTable table = Database.Table("Tasks");
+                DataRow row = OutlookLinks.Find("Tasks", task.StoreID, task.ExternalID, task.OwnerID);
+                bool isNew = row == null;
+                if (isNew)
+                {
+                    row = table.NewRow();
+                    row["TaskID"] = Database.NextID("Tasks", "TaskID");
+                    row["OwnerID"] = task.OwnerID;
+                    row["StoreID"] = task.StoreID;
+                    row["ExternalID"] = task.ExternalID;
+                    row["IsDeleted"] = false;
+                }
+                row["Subject"] = task.Subject;
+                row["Description"] = task.Description;
+                row["StartDate"] = task.StartDate.HasValue ? (object)task.StartDate.Value : DBNull.Value;
+                row["DueDate"] = task.DueDate.HasValue ? (object)task.DueDate.Value : DBNull.Value;
+                row["IsCompleted"] = task.IsCompleted ? 1 : 0;
+                row["CurrentPriority"] = (int)task.Priority;
+                row["ShareLevel"] = (int)task.ShareLevel;
+                row["CategoryID"] = OutlookLinks.CategoryID(Database.Table("TaskCategories"), task.Category);
+                row["LastModifiedOn"] = task.LastModified;
+                if (isNew)
+                {
+                    table.Rows.Add(row);
+                    OutlookLinks.AddSharing("TaskSharing", "TaskID", Convert.ToInt32(row["TaskID"]), task.Sharing, task.OwnerID);
+                }
+                Database.Save();
             }
-            row["Subject"] = task.Subject;
-            row["Description"] = task.Description;
-            row["StartDate"] = task.StartDate.HasValue ? (object)task.StartDate.Value : DBNull.Value;
-            row["DueDate"] = task.DueDate.HasValue ? (object)task.DueDate.Value : DBNull.Value;
-            row["IsCompleted"] = task.IsCompleted ? 1 : 0;
-            row["CurrentPriority"] = (int)task.Priority;
-            row["ShareLevel"] = (int)task.ShareLevel;
-            row["CategoryID"] = OutlookLinks.CategoryID(Database.Table("TaskCategories"), task.Category);
-            row["LastModifiedOn"] = task.LastModified;
-            if (isNew)
-            {
-                table.Rows.Add(row);
-                OutlookLinks.AddSharing("TaskSharing", "TaskID", Convert.ToInt32(row["TaskID"]), task.Sharing, task.OwnerID);
-            }
-            Database.Save();
         }
     }
 }

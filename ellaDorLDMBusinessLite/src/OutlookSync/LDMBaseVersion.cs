@@ -86,13 +86,16 @@ namespace ellaDor.LDM.Business.Lite.OutlookSync
         /// </summary>
         public void Link(int id, string externalID)
         {
-            foreach (DataRow row in Database.Table(this.tableName).Select(this.idColumn + " = " + id))
+            lock (OutlookLinks.Gate)
             {
-                row["StoreID"] = this.storeID;
-                row["ExternalID"] = externalID;
-                row["LastModifiedOn"] = DateTime.Now;
+                foreach (DataRow row in Database.Table(this.tableName).Select(this.idColumn + " = " + id))
+                {
+                    row["StoreID"] = this.storeID;
+                    row["ExternalID"] = externalID;
+                    row["LastModifiedOn"] = DateTime.Now;
+                }
+                Database.Save();
             }
-            Database.Save();
         }
 
         /// <summary>
@@ -101,22 +104,25 @@ namespace ellaDor.LDM.Business.Lite.OutlookSync
         /// </summary>
         public void Unlink(DataTable deletedItems)
         {
-            foreach (DataRow item in deletedItems.Rows)
+            lock (OutlookLinks.Gate)
             {
-                foreach (DataRow row in Database.Table(this.tableName).Select(this.idColumn + " = " + item[0]))
+                foreach (DataRow item in deletedItems.Rows)
                 {
-                    if (row["IsDeleted"] != DBNull.Value && Convert.ToBoolean(row["IsDeleted"]))
+                    foreach (DataRow row in Database.Table(this.tableName).Select(this.idColumn + " = " + item[0]))
                     {
-                        OutlookLinks.DeleteRow(row, this.idColumn, this.childTables);
-                    }
-                    else
-                    {
-                        row["StoreID"] = string.Empty;
-                        row["ExternalID"] = string.Empty;
+                        if (row["IsDeleted"] != DBNull.Value && Convert.ToBoolean(row["IsDeleted"]))
+                        {
+                            OutlookLinks.DeleteRow(row, this.idColumn, this.childTables);
+                        }
+                        else
+                        {
+                            row["StoreID"] = string.Empty;
+                            row["ExternalID"] = string.Empty;
+                        }
                     }
                 }
+                Database.Save();
             }
-            Database.Save();
         }
 
         /// <summary>

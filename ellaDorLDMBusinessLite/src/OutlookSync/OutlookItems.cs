@@ -14,6 +14,7 @@ namespace ellaDor.LDM.Business.Lite.OutlookSync
     /// <summary>
     /// One kind of Outlook items in the active store: those the filter picks from every folder of
     /// that kind, read one after the other as LDM items, and the folder LDM items are exported to.
+    /// Outlook is used by one thread at a time (the sync runs the three kinds on three threads).
     /// </summary>
     public abstract class OutlookItems<T> where T : class
     {
@@ -69,7 +70,10 @@ namespace ellaDor.LDM.Business.Lite.OutlookSync
                 }
             }
             while (this.position < this.filtered.Count && this.IsLeftOut(this.filtered[this.position]));
-            return this.position < this.filtered.Count ? this.Read(this.filtered[this.position]) : null;
+            lock (this.Outlook)
+            {
+                return this.position < this.filtered.Count ? this.Read(this.filtered[this.position]) : null;
+            }
         }
 
         /// <summary>
@@ -77,7 +81,10 @@ namespace ellaDor.LDM.Business.Lite.OutlookSync
         /// </summary>
         public T GetByID(string externalID, string storeID)
         {
-            return this.Read(this.Outlook.Session.GetItemFromID(externalID, storeID));
+            lock (this.Outlook)
+            {
+                return this.Read(this.Outlook.Session.GetItemFromID(externalID, storeID));
+            }
         }
 
         /// <summary>
@@ -85,7 +92,10 @@ namespace ellaDor.LDM.Business.Lite.OutlookSync
         /// </summary>
         public DateTime GetLastModifiedTime(string externalID, string storeID)
         {
-            return this.LastModificationTime(this.Outlook.Session.GetItemFromID(externalID, storeID));
+            lock (this.Outlook)
+            {
+                return this.LastModificationTime(this.Outlook.Session.GetItemFromID(externalID, storeID));
+            }
         }
 
         /// <summary>
@@ -94,23 +104,26 @@ namespace ellaDor.LDM.Business.Lite.OutlookSync
         /// </summary>
         public string Save(T item)
         {
-            object outlookItem = null;
-            string externalID = this.ExternalIDOf(item);
-            if (externalID.Length > 0)
+            lock (this.Outlook)
             {
-                try
+                object outlookItem = null;
+                string externalID = this.ExternalIDOf(item);
+                if (externalID.Length > 0)
                 {
-                    outlookItem = this.Outlook.Session.GetItemFromID(externalID, this.Outlook.ActiveStoreID);
+                    try
+                    {
+                        outlookItem = this.Outlook.Session.GetItemFromID(externalID, this.Outlook.ActiveStoreID);
+                    }
+                    catch (COMException)
+                    {
+                    }
                 }
-                catch (COMException)
+                if (outlookItem == null)
                 {
+                    outlookItem = this.exportFolder.Items.Add(this.itemType);
                 }
+                return this.Write(item, outlookItem);
             }
-            if (outlookItem == null)
-            {
-                outlookItem = this.exportFolder.Items.Add(this.itemType);
-            }
-            return this.Write(item, outlookItem);
         }
 
         /// <summary>
@@ -118,17 +131,20 @@ namespace ellaDor.LDM.Business.Lite.OutlookSync
         /// </summary>
         public bool Delete(string externalID, string storeID)
         {
-            object outlookItem;
-            try
+            lock (this.Outlook)
             {
-                outlookItem = this.Outlook.Session.GetItemFromID(externalID, storeID);
+                object outlookItem;
+                try
+                {
+                    outlookItem = this.Outlook.Session.GetItemFromID(externalID, storeID);
+                }
+                catch (COMException)
+                {
+                    return false;
+                }
+                this.Delete(outlookItem);
+                return true;
             }
-            catch (COMException)
-            {
-                return false;
-            }
-            this.Delete(outlookItem);
-            return true;
         }
 
         /// <summary>
@@ -140,12 +156,15 @@ namespace ellaDor.LDM.Business.Lite.OutlookSync
             string restriction = string.Join(" AND ", conditions);
             this.filtered = new List<object>();
             this.position = -1;
-            foreach (OL.MAPIFolder folder in this.Outlook.ActiveFolders(this.itemType))
+            lock (this.Outlook)
             {
-                OL.Items items = restriction.Length == 0 ? folder.Items : folder.Items.Restrict(restriction);
-                foreach (object item in items)
+                foreach (OL.MAPIFolder folder in this.Outlook.ActiveFolders(this.itemType))
                 {
-                    this.filtered.Add(item);
+                    OL.Items items = restriction.Length == 0 ? folder.Items : folder.Items.Restrict(restriction);
+                    foreach (object item in items)
+                    {
+                        this.filtered.Add(item);
+                    }
                 }
             }
         }
