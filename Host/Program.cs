@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports.Viewer;
+using ellaDor.LDM.Business.Lite.OutlookSync;
+using ellaDor.LDM.Services.Synchronizers.Outlook;
 using ellaDor.LDM.Shared.Utilities;
 using ellaDor.LDM.Shared.Utilities.Structures;
 using ellaDor.LDM.UI.Plugins.OutlookSync.Helpers.Controls;
@@ -31,6 +33,8 @@ namespace ellaDor.LDM.Host
                     return 0;
                 case "directory-print":
                     return DirectoryPrint(args);
+                case "sync":
+                    return Sync();
                 default:
                     Console.Error.WriteLine("usage: LDM.Host.exe <command> [arguments]");
                     return 1;
@@ -57,6 +61,32 @@ namespace ellaDor.LDM.Host
             new DirectoryPrintFunctionality().RunReport(args[1], entityID, entityTypeCode, viewer);
             ShowInForm("Directory print", viewer);
             return 0;
+        }
+
+        /// <summary>
+        /// What the main program's scheduler does: synchronizes every saved profile and prints the
+        /// final result.
+        /// </summary>
+        private static int Sync()
+        {
+            ConstantsAndEnums.NotifyEvents? result = null;
+            SyncTracker.Notifiers.OutlookSyncCompleted += r => result = r;
+            new OutlookSynchronizer(OutlookCore.Identify()).Synchronize();
+            switch (result)
+            {
+                case null:
+                    Console.WriteLine("No saved Outlook sync profiles.");
+                    return 0;
+                case ConstantsAndEnums.NotifyEvents.OutlookSyncCompleted:
+                    Console.WriteLine("Outlook sync completed.");
+                    return 0;
+                case ConstantsAndEnums.NotifyEvents.OutlookSyncAbortedPartially:
+                    Console.WriteLine("Outlook sync partially aborted (see the Outlook sync log).");
+                    return 1;
+                default:
+                    Console.WriteLine("Outlook sync aborted (see the Outlook sync log).");
+                    return 1;
+            }
         }
 
         private static void ShowInForm(string title, Control content)
