@@ -382,14 +382,17 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
 
           if (syncProfile.Appointments.RequireSync)
           {
+            this.isSyncingAppointments = true;
             SyncAppointmentsFunction.BeginInvoke(new AsyncCallback(ExportAppointmentsCompleted), null);
           }
           if (syncProfile.Tasks.RequireSync)
           {
+            this.isSyncingTasks = true;
             SyncTasksFunction.BeginInvoke(new AsyncCallback(ExportTasksCompleted), null);
           }
           if (syncProfile.Contacts.RequireSync)
           {
+            this.isSyncingContacts = true;
             SyncContactsFunction.BeginInvoke(new AsyncCallback(ExportContactsCompleted), null);
           }
         }
@@ -900,14 +903,17 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
 
           if (syncProfile.Appointments.RequireSync)
           {
+            this.isSyncingAppointments = true;
             SyncAppointmentsFunction.BeginInvoke(new AsyncCallback(ImportAppointmentsCompleted), null);
           }
           if (syncProfile.Tasks.RequireSync)
           {
+            this.isSyncingTasks = true;
             SyncTasksFunction.BeginInvoke(new AsyncCallback(ImportTasksCompleted), null);
           }
           if (syncProfile.Contacts.RequireSync)
           {
+            this.isSyncingContacts = true;
             SyncContactsFunction.BeginInvoke(new AsyncCallback(ImportContactsCompleted), null);
           }
         }

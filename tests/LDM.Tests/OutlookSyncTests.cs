@@ -115,6 +115,32 @@ namespace LDM.Tests
             Assert.Contains("The personal folder 'Archive' configured in this profile is unavailable.", log);
         }
 
+        [Fact]
+        public void AnAsynchronousSyncOfEveryKindCompletesOnce()
+        {
+            WriteStore(Appointment("A1", "Hearing", "", "2025-06-01"), "<Task><Subject>Call clerk</Subject></Task>", "<Contact><FirstName>Grace</FirstName></Contact>");
+            int completions = 0;
+            ConstantsAndEnums.NotifyEvents result = ConstantsAndEnums.NotifyEvents.OutlookSyncAborted;
+            SyncTracker.Notifiers.SyncCompletedDelegate handler = r => { result = r; System.Threading.Interlocked.Increment(ref completions); };
+            SyncTracker.Notifiers.SyncCompleted += handler;
+            try
+            {
+                new OutlookSynchronizer(OutlookCore.Identify()).Synchronize(Profile(ConflictResolution.CurrentWinsLoserDeleted), new Outlook2007(), true);
+                for (int wait = 0; wait < 100 && completions == 0; wait++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
+                System.Threading.Thread.Sleep(500);
+            }
+            finally
+            {
+                SyncTracker.Notifiers.SyncCompleted -= handler;
+            }
+
+            Assert.Equal(1, completions);
+            Assert.Equal(ConstantsAndEnums.NotifyEvents.OutlookSyncCompleted, result);
+        }
+
         private static ConstantsAndEnums.NotifyEvents? Sync()
         {
             ConstantsAndEnums.NotifyEvents? result = null;
