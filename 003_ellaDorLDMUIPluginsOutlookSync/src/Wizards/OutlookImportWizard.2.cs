@@ -116,7 +116,7 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Wizards
                 // The analysis runs on a thread-pool thread through the delegate's BeginInvoke.
                 // The out arguments passed here are not filled in; their results are only read
                 // back in AnalysisCompleted through EndInvoke.
-                PerformAnalysisFunction.BeginInvoke(out version, out internalVersion, out contents, new AsyncCallback(AnalysisCompleted), null);
+                PerformAnalysisFunction.BeginInvoke(ref version, ref internalVersion, ref contents, new AsyncCallback(AnalysisCompleted), null);
             }
             catch (Exception) { }
         }
@@ -138,7 +138,7 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Wizards
                 string outlookContents = string.Empty;
                 // EndInvoke both collects the out values and rethrows any exception from
                 // PerformAnalysis, which sends a failed analysis to ShowAnalysisError below.
-                PerformAnalysisFunction.EndInvoke(out outlookVersion, out outlookInternalVersion, out outlookContents, result);
+                PerformAnalysisFunction.EndInvoke(ref outlookVersion, ref outlookInternalVersion, ref outlookContents, result);
 
                 //switch to UI thread
                 if (this.InvokeRequired)

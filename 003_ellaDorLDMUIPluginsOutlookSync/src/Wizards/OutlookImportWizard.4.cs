@@ -17,7 +17,7 @@ using ellaDor.LDM.UI.Plugins.OutlookSync;
 using ellaDor.LDM.UI.Plugins.OutlookSync.Helpers;
 
 using ellaDor.LDM.Shared.Utilities;
-using ellaDor.LDM.Business.Lite.DataCache;
+using static ellaDor.LDM.Business.Lite.DataCache;
 using ellaDor.LDM.Shared.Utilities.Structures;
 
 using ellaDor.LDM.Business.Lite.OutlookSync.HelperObjects;

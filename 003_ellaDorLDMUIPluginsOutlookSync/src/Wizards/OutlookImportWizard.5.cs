@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinGrid;
 
-using ellaDor.LDM.Business.Lite.DataCache;
+using static ellaDor.LDM.Business.Lite.DataCache;
 using ellaDor.LDM.Business.Lite.OutlookSync;
 using ellaDor.LDM.Business.Lite.OutlookSync.HelperObjects;
 using ellaDor.LDM.Configuration;
@@ -19,7 +19,7 @@ using ellaDor.LDM.UI.Plugins.OutlookSync.Helpers;
 using ellaDor.LDM.Shared.Utilities;
 using ellaDor.LDM.Shared.Utilities.OutlookSync;
 using ellaDor.LDM.Shared.LogWriter;
-using WizardSteps = ellaDor.LDM.UI.Plugins.OutlookSync.Helpers.OutlookSyncWizardSteps;
+using WizardSteps = ellaDor.LDM.UI.Plugins.OutlookSync.Helpers.WizardHelper;
 #endregion
 
 namespace ellaDor.LDM.UI.Plugins.OutlookSync.Wizards

@@ -508,9 +508,9 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Wizards
                 // finished; closing for other reasons does not raise it.
                 if (e.CloseReason == CloseReason.UserClosing)
                 {
-                    if (this.syncCompleted && this.k != null)
+                    if (this.syncCompleted && this.OutlookSyncScheduleChanged != null)
                     {
-                        this.k(this.schedule);
+                        this.OutlookSyncScheduleChanged(this.schedule);
                     }
                 }
             }

@@ -5,7 +5,6 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Wizards
         /// <summary>
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         private System.Windows.Forms.TableLayoutPanel tblWizardScreens;
         private System.Windows.Forms.Panel pnlContainer;
