@@ -1,10 +1,13 @@
 using System;
 using System.Windows.Forms;
 using ellaDor.LDM.Business.Lite.OutlookSync;
+using ellaDor.LDM.Configuration;
+using ellaDor.LDM.Business.Lite.OutlookSync.HelperObjects;
 using ellaDor.LDM.Services.Synchronizers.Outlook;
 using ellaDor.LDM.Shared.Utilities;
 using ellaDor.LDM.Shared.Utilities.Structures;
 using ellaDor.LDM.UI.Plugins.OutlookSync.Helpers.Controls;
+using ellaDor.LDM.UI.Plugins.OutlookSync.Wizards;
 
 namespace ellaDor.LDM.Host
 {
@@ -31,6 +34,18 @@ namespace ellaDor.LDM.Host
                     return 0;
                 case "sync":
                     return Sync();
+                case "outlook-sync":
+                    // The main program has read the general configuration (e.g. whether the
+                    // wizard shows its Outlook instructions) by the time a plug-in opens.
+                    LDMConfiguration.Read(ConstantsAndEnums.ConfigurationItems.General);
+                    OutlookImportWizard wizard = new OutlookImportWizard();
+                    wizard.OutlookSyncScheduleChanged += delegate(OutlookSyncProfiles.ScheduleOptions schedule)
+                    {
+                        // The main program reschedules its Outlook sync here.
+                        Console.WriteLine("Outlook sync schedule changed: " + schedule.HumanReadable);
+                    };
+                    Application.Run(wizard);
+                    return 0;
                 default:
                     Console.Error.WriteLine("usage: LDM.Host.exe <command> [arguments]");
                     return 1;
