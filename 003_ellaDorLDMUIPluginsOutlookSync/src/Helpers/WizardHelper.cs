@@ -11,8 +11,9 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Helpers
     /// </summary>
     public class WizardHelper
     {
-        // The steps by name: the form's field WizardSteps hides the type alias of that name, so
-        // one file names the steps (as constants) and the field's members both through it.
+        // The steps one part of the form names as WizardSteps.<step>, where WizardSteps is both
+        // the form's field of this type and an alias of this type: a constant is reached through
+        // the type, CurrentStep and the methods through the field.
         public const OutlookSyncWizardSteps WorkingWithOutlook = OutlookSyncWizardSteps.WorkingWithOutlook;
         public const OutlookSyncWizardSteps ProfileSelection = OutlookSyncWizardSteps.ProfileSelection;
         public const OutlookSyncWizardSteps AnalysingOutlook = OutlookSyncWizardSteps.AnalysingOutlook;

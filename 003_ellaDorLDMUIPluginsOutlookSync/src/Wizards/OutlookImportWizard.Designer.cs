@@ -2,9 +2,6 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Wizards
 {
     public partial class OutlookImportWizard : System.Windows.Forms.Form
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
 
         private System.Windows.Forms.TableLayoutPanel tblWizardScreens;
         private System.Windows.Forms.Panel pnlContainer;
