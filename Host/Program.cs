@@ -1,12 +1,20 @@
 using System;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports.Viewer;
+using ellaDor.LDM.Business.Lite.OutlookSync;
+using ellaDor.LDM.Configuration;
+using ellaDor.LDM.Business.Lite.OutlookSync.HelperObjects;
+using ellaDor.LDM.Services.Synchronizers.Outlook;
 using ellaDor.LDM.Shared.Utilities;
 using ellaDor.LDM.Shared.Utilities.Structures;
 using ellaDor.LDM.UI.Plugins.OutlookSync.Helpers.Controls;
 using ellaDor.LDM.UI.Plugins.Directory.Printing.Reports;
+<<<<<<< HEAD
 using ellaDor.LDM.Business.Lite.Calendar.Extension;
 using ellaDor.LDM.UI.Plugins.Calendar.Printing.Containers;
+=======
+using ellaDor.LDM.UI.Plugins.OutlookSync.Wizards;
+>>>>>>> main
 
 namespace ellaDor.LDM.Host
 {
@@ -33,8 +41,25 @@ namespace ellaDor.LDM.Host
                     return 0;
                 case "directory-print":
                     return DirectoryPrint(args);
+<<<<<<< HEAD
                 case "calendar-print":
                     return CalendarPrint(args);
+=======
+                case "sync":
+                    return Sync();
+                case "outlook-sync":
+                    // The main program has read the general configuration (e.g. whether the
+                    // wizard shows its Outlook instructions) by the time a plug-in opens.
+                    LDMConfiguration.Read(ConstantsAndEnums.ConfigurationItems.General);
+                    OutlookImportWizard wizard = new OutlookImportWizard();
+                    wizard.OutlookSyncScheduleChanged += delegate(OutlookSyncProfiles.ScheduleOptions schedule)
+                    {
+                        // The main program reschedules its Outlook sync here.
+                        Console.WriteLine("Outlook sync schedule changed: " + schedule.HumanReadable);
+                    };
+                    Application.Run(wizard);
+                    return 0;
+>>>>>>> main
                 default:
                     Console.Error.WriteLine("usage: LDM.Host.exe <command> [arguments]");
                     return 1;
@@ -64,6 +89,7 @@ namespace ellaDor.LDM.Host
         }
 
         /// <summary>
+<<<<<<< HEAD
         /// What the main program's calendar does on Print: the print screen opens on the calendar
         /// shown, here a user's, a group's or a case's (by ID; the signed-in user by default) for
         /// the week of today.
@@ -91,6 +117,31 @@ namespace ellaDor.LDM.Host
             // DialogResult.
             form.ShowDialog();
             return 0;
+=======
+        /// What the main program's scheduler does: synchronizes every saved profile and prints the
+        /// final result.
+        /// </summary>
+        private static int Sync()
+        {
+            ConstantsAndEnums.NotifyEvents? result = null;
+            SyncTracker.Notifiers.OutlookSyncCompleted += r => result = r;
+            new OutlookSynchronizer(OutlookCore.Identify()).Synchronize();
+            switch (result)
+            {
+                case null:
+                    Console.WriteLine("No saved Outlook sync profiles.");
+                    return 0;
+                case ConstantsAndEnums.NotifyEvents.OutlookSyncCompleted:
+                    Console.WriteLine("Outlook sync completed.");
+                    return 0;
+                case ConstantsAndEnums.NotifyEvents.OutlookSyncAbortedPartially:
+                    Console.WriteLine("Outlook sync partially aborted (see the Outlook sync log).");
+                    return 1;
+                default:
+                    Console.WriteLine("Outlook sync aborted (see the Outlook sync log).");
+                    return 1;
+            }
+>>>>>>> main
         }
 
         private static void ShowInForm(string title, Control content)

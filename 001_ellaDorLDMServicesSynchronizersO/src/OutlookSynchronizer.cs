@@ -59,7 +59,7 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
     #region Public Members
 
     private string SUMMARY_TEMPLATE = "{0} imported, {1} reconciled, {2} deleted.";
-    private string CONTACT_SUMMARY_TEMPLATE = "{0} imported, {1} deleted.";
+    private string CONTACT_SUMMARY_TEMPLATE = "{0} imported, {2} deleted.";
     public SyncAppointmentsDelegate SyncAppointmentsFunction;
     public SyncTasksDelegate SyncTasksFunction;
     public SyncContactsDelegate SyncContactsFunction;
@@ -382,14 +382,17 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
 
           if (syncProfile.Appointments.RequireSync)
           {
+            this.isSyncingAppointments = true;
             SyncAppointmentsFunction.BeginInvoke(new AsyncCallback(ExportAppointmentsCompleted), null);
           }
           if (syncProfile.Tasks.RequireSync)
           {
+            this.isSyncingTasks = true;
             SyncTasksFunction.BeginInvoke(new AsyncCallback(ExportTasksCompleted), null);
           }
           if (syncProfile.Contacts.RequireSync)
           {
+            this.isSyncingContacts = true;
             SyncContactsFunction.BeginInvoke(new AsyncCallback(ExportContactsCompleted), null);
           }
         }
@@ -900,14 +903,17 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
 
           if (syncProfile.Appointments.RequireSync)
           {
+            this.isSyncingAppointments = true;
             SyncAppointmentsFunction.BeginInvoke(new AsyncCallback(ImportAppointmentsCompleted), null);
           }
           if (syncProfile.Tasks.RequireSync)
           {
+            this.isSyncingTasks = true;
             SyncTasksFunction.BeginInvoke(new AsyncCallback(ImportTasksCompleted), null);
           }
           if (syncProfile.Contacts.RequireSync)
           {
+            this.isSyncingContacts = true;
             SyncContactsFunction.BeginInvoke(new AsyncCallback(ImportContactsCompleted), null);
           }
         }
