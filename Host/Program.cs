@@ -9,12 +9,9 @@ using ellaDor.LDM.Shared.Utilities;
 using ellaDor.LDM.Shared.Utilities.Structures;
 using ellaDor.LDM.UI.Plugins.OutlookSync.Helpers.Controls;
 using ellaDor.LDM.UI.Plugins.Directory.Printing.Reports;
-<<<<<<< HEAD
 using ellaDor.LDM.Business.Lite.Calendar.Extension;
 using ellaDor.LDM.UI.Plugins.Calendar.Printing.Containers;
-=======
 using ellaDor.LDM.UI.Plugins.OutlookSync.Wizards;
->>>>>>> main
 
 namespace ellaDor.LDM.Host
 {
@@ -41,10 +38,8 @@ namespace ellaDor.LDM.Host
                     return 0;
                 case "directory-print":
                     return DirectoryPrint(args);
-<<<<<<< HEAD
                 case "calendar-print":
                     return CalendarPrint(args);
-=======
                 case "sync":
                     return Sync();
                 case "outlook-sync":
@@ -59,7 +54,6 @@ namespace ellaDor.LDM.Host
                     };
                     Application.Run(wizard);
                     return 0;
->>>>>>> main
                 default:
                     Console.Error.WriteLine("usage: LDM.Host.exe <command> [arguments]");
                     return 1;
@@ -89,7 +83,6 @@ namespace ellaDor.LDM.Host
         }
 
         /// <summary>
-<<<<<<< HEAD
         /// What the main program's calendar does on Print: the print screen opens on the calendar
         /// shown, here a user's, a group's or a case's (by ID; the signed-in user by default) for
         /// the week of today.
@@ -117,7 +110,9 @@ namespace ellaDor.LDM.Host
             // DialogResult.
             form.ShowDialog();
             return 0;
-=======
+        }
+
+        /// <summary>
         /// What the main program's scheduler does: synchronizes every saved profile and prints the
         /// final result.
         /// </summary>
@@ -141,7 +136,6 @@ namespace ellaDor.LDM.Host
                     Console.WriteLine("Outlook sync aborted (see the Outlook sync log).");
                     return 1;
             }
->>>>>>> main
         }
 
         private static void ShowInForm(string title, Control content)
