@@ -16,18 +16,7 @@ namespace ellaDor.LDM.Business.Lite
         {
             lock (OutlookLinks.Gate)
             {
-                DataTable table = Database.Table("Contacts");
-                DataRow row = OutlookLinks.Find("Contacts", contact.StoreID, contact.ExternalID, owner);
-                bool isNew = row == null;
-                if (isNew)
-                {
-                    row = table.NewRow();
-                    row["ContactID"] = Database.NextID("Contacts", "ContactID");
-                    row["OwnerID"] = owner;
-                    row["StoreID"] = contact.StoreID;
-                    row["ExternalID"] = contact.ExternalID;
-                    row["IsDeleted"] = false;
-                }
+                DataRow row = OutlookLinks.FindOrCreate("Contacts", "ContactID", contact.StoreID, contact.ExternalID, owner);
                 row["FirstName"] = contact.FirstName;
                 row["LastName"] = contact.LastName;
                 row["CompanyName"] = contact.CompanyName;
@@ -44,9 +33,9 @@ namespace ellaDor.LDM.Business.Lite
                 row["Notes"] = contact.Notes;
                 row["ShareLevel"] = (int)contact.ShareLevel;
                 row["LastModifiedOn"] = contact.LastModified;
-                if (isNew)
+                if (row.RowState == DataRowState.Detached)
                 {
-                    table.Rows.Add(row);
+                    row.Table.Rows.Add(row);
                 }
                 Database.Save();
             }

@@ -34,14 +34,8 @@ namespace ellaDor.LDM.Business.Lite
             /// </summary>
             public static int FindAppointmentCategoryIDFromName(string name)
             {
-                foreach (DataRow row in AppointmentCategories.Rows)
-                {
-                    if (string.Equals(row["CategoryName"].ToString(), name, StringComparison.OrdinalIgnoreCase))
-                    {
-                        return Convert.ToInt32(row["CategoryID"]);
-                    }
-                }
-                return 0;
+                object id = OutlookLinks.CategoryID(AppointmentCategories, name);
+                return id == DBNull.Value ? 0 : Convert.ToInt32(id);
             }
         }
 

@@ -37,6 +37,25 @@ namespace ellaDor.LDM.Business.Lite
         }
 
         /// <summary>
+        /// The owner's row linked to the Outlook item, or a new linked row, not yet added to the
+        /// table (RowState Detached), with its next ID.
+        /// </summary>
+        internal static DataRow FindOrCreate(string tableName, string idColumn, string storeID, string externalID, int owner)
+        {
+            DataRow row = Find(tableName, storeID, externalID, owner);
+            if (row == null)
+            {
+                row = Database.Table(tableName).NewRow();
+                row[idColumn] = Database.NextID(tableName, idColumn);
+                row["OwnerID"] = owner;
+                row["StoreID"] = storeID;
+                row["ExternalID"] = externalID;
+                row["IsDeleted"] = false;
+            }
+            return row;
+        }
+
+        /// <summary>
         /// Deletes the items (rows with an ExternalID column) linked to the store, with the rows of
         /// the child tables that hold their ID; owner below 0 means any owner.
         /// </summary>

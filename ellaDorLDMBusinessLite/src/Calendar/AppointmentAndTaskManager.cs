@@ -19,18 +19,8 @@ namespace ellaDor.LDM.Business.Lite.Calendar
             lock (OutlookLinks.Gate)
             {
                 ExtendedAppointment extended = (ExtendedAppointment)appointment.Tag;
-                DataTable table = Database.Table("Appointments");
-                DataRow row = OutlookLinks.Find("Appointments", extended.StoreID, extended.ExternalID, extended.OwnerID);
-                bool isNew = row == null;
-                if (isNew)
-                {
-                    row = table.NewRow();
-                    row["AppointmentID"] = Database.NextID("Appointments", "AppointmentID");
-                    row["OwnerID"] = extended.OwnerID;
-                    row["StoreID"] = extended.StoreID;
-                    row["ExternalID"] = extended.ExternalID;
-                    row["IsDeleted"] = false;
-                }
+                DataRow row = OutlookLinks.FindOrCreate("Appointments", "AppointmentID", extended.StoreID, extended.ExternalID, extended.OwnerID);
+                bool isNew = row.RowState == DataRowState.Detached;
                 row["Subject"] = appointment.Subject ?? string.Empty;
                 row["Description"] = appointment.Description ?? string.Empty;
                 row["Location"] = appointment.Location ?? string.Empty;
@@ -41,7 +31,7 @@ namespace ellaDor.LDM.Business.Lite.Calendar
                 row["LastModifiedOn"] = extended.LastModified;
                 if (isNew)
                 {
-                    table.Rows.Add(row);
+                    row.Table.Rows.Add(row);
                     OutlookLinks.AddSharing("AppointmentSharing", "AppointmentID", Convert.ToInt32(row["AppointmentID"]), extended.Sharing, extended.OwnerID);
                 }
                 Database.Save();
@@ -55,18 +45,8 @@ namespace ellaDor.LDM.Business.Lite.Calendar
         {
             lock (OutlookLinks.Gate)
             {
-                DataTable table = Database.Table("Tasks");
-                DataRow row = OutlookLinks.Find("Tasks", task.StoreID, task.ExternalID, task.OwnerID);
-                bool isNew = row == null;
-                if (isNew)
-                {
-                    row = table.NewRow();
-                    row["TaskID"] = Database.NextID("Tasks", "TaskID");
-                    row["OwnerID"] = task.OwnerID;
-                    row["StoreID"] = task.StoreID;
-                    row["ExternalID"] = task.ExternalID;
-                    row["IsDeleted"] = false;
-                }
+                DataRow row = OutlookLinks.FindOrCreate("Tasks", "TaskID", task.StoreID, task.ExternalID, task.OwnerID);
+                bool isNew = row.RowState == DataRowState.Detached;
                 row["Subject"] = task.Subject;
                 row["Description"] = task.Description;
                 row["StartDate"] = task.StartDate.HasValue ? (object)task.StartDate.Value : DBNull.Value;
@@ -78,7 +58,7 @@ namespace ellaDor.LDM.Business.Lite.Calendar
                 row["LastModifiedOn"] = task.LastModified;
                 if (isNew)
                 {
-                    table.Rows.Add(row);
+                    row.Table.Rows.Add(row);
                     OutlookLinks.AddSharing("TaskSharing", "TaskID", Convert.ToInt32(row["TaskID"]), task.Sharing, task.OwnerID);
                 }
                 Database.Save();
