@@ -25,7 +25,12 @@ namespace ellaDor.LDM.Shared.Utilities
             {
                 public static bool UseWebService { get; set; }
 
-                public static string HelpFolderPath { get; set; } = string.Empty;
+                /// <summary>
+                /// The folder the help files are read from, ending with a separator; by default the
+                /// Help folder beside the running program.
+                /// </summary>
+                public static string HelpFolderPath { get; set; } =
+                    System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Help") + System.IO.Path.DirectorySeparatorChar;
 
                 public static bool DisplayOutlookHelp { get; set; } = true;
             }

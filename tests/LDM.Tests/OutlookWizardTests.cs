@@ -121,6 +121,39 @@ namespace LDM.Tests
         }
 
         [Fact]
+        public void ASavedProfileEditedToIncludePrivateContactsImportsThoseSyncedBefore()
+        {
+            File.WriteAllText(Path.Combine(TestEnvironment.Home, "Outlook", "Personal Folders.xml"),
+                "<Store Name='Personal Folders' StoreID='S1' Default='true'><Folder Name='Contacts' Type='Contacts'><Contact><FirstName>Grace</FirstName>" +
+                "<Sensitivity>olPrivate</Sensitivity><LastModificationTime>2025-07-01T10:00:00</LastModificationTime></Contact></Folder></Store>");
+            OutlookSyncProfiles profiles = new OutlookSyncProfiles(TestEnvironment.Home);
+            OutlookSyncProfile profile = new OutlookSyncProfile();
+            profile.Name = "Contacts only";
+            profile.DataStore = new NameIDPair("Personal Folders", "S1");
+            profile.CalendarOwner = 1;
+            profile.Export = profile.Appointments.RequireSync = profile.Tasks.RequireSync = false;
+            profile.Contacts.LastSynced = new DateTime(2025, 7, 2);
+            profiles.Add(profile);
+            profiles.Save(TestEnvironment.Home);
+            Open();
+
+            Next(Steps.WorkingWithOutlook);
+            Next(Steps.ProfileSelection);
+            Next(Steps.AnalysingOutlook);
+            Pump(() => CurrentStep == Steps.AnalysedResults);
+            Next(Steps.SyncOptions);
+            Next(Steps.ImportExportOptions);
+            Field<CheckBox>("chkIncludePrivateContacts").Checked = true;
+            Next(Steps.SyncSchedule);
+            Next(Steps.Finish);
+            Next(Steps.Processing);
+            Pump(() => Field<bool>("syncCompleted"));
+
+            Assert.Empty(messages);
+            Assert.Single(Database.Table("Contacts").Select("FirstName = 'Grace'"));
+        }
+
+        [Fact]
         public void TheInstructionsTurnedOffAreSkippedAndStayOff()
         {
             Open();

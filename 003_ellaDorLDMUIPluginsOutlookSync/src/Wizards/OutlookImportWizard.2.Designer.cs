@@ -1114,6 +1114,7 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Wizards
             this.chkIncludePrivateContacts.TabIndex = 110;
             this.chkIncludePrivateContacts.Text = "Include Private";
             this.chkIncludePrivateContacts.UseAppStyling = false;
+            this.chkIncludePrivateContacts.CheckedChanged += new System.EventHandler(this.chkI_IncludePrivateContacts_CheckedChanged);
             // 
             // chkContacts
             // 

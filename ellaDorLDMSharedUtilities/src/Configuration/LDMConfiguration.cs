@@ -48,7 +48,11 @@ namespace ellaDor.LDM.Configuration
             {
                 case ConstantsAndEnums.ConfigurationItems.General:
                     GlobalRepository.Configuration.General.UseWebService = (bool)root.Element("UseWebService");
-                    GlobalRepository.Configuration.General.HelpFolderPath = (string)root.Element("HelpFolderPath");
+                    string helpFolderPath = (string)root.Element("HelpFolderPath");
+                    if (!string.IsNullOrEmpty(helpFolderPath))
+                    {
+                        GlobalRepository.Configuration.General.HelpFolderPath = helpFolderPath;
+                    }
                     GlobalRepository.Configuration.General.DisplayOutlookHelp = (bool)root.Element("DisplayOutlookHelp");
                     break;
                 case ConstantsAndEnums.ConfigurationItems.Appearance:
