@@ -108,7 +108,7 @@ namespace DataDynamics.ActiveReports
             PageFooter pageFooter = report.Sections.OfType<PageFooter>().FirstOrDefault();
             float paperWidth = report.PageSettings.PaperWidth;
             float paperHeight = report.PageSettings.PaperHeight;
-            float bodyBottom = paperHeight - Margin - (pageFooter == null ? 0 : pageFooter.Height);
+            float bodyBottom = paperHeight - Margin - ((pageFooter == null ? null : LayoutSection(pageFooter))?.Height ?? 0);
             Page page = null;
             float bodyTop = 0;
             float y = 0;

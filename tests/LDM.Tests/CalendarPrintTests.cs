@@ -20,9 +20,9 @@ namespace LDM.Tests
 
         /// <summary>
         /// Opens the print screen as the main program does, on the week of Day, and returns the
-        /// printed lines of all pages.
+        /// printed pages.
         /// </summary>
-        private static string[] Print(ConstantsAndEnums.CalendarViews view, int id)
+        private static Page[] Pages(ConstantsAndEnums.CalendarViews view, int id)
         {
             CalendarSelectionInfo selection = new CalendarSelectionInfo(id);
             selection.CalendarView = view;
@@ -31,8 +31,16 @@ namespace LDM.Tests
             using (CalendarPrintContainer container = new CalendarPrintContainer(selection))
             {
                 ActiveReport3 report = (ActiveReport3)typeof(CalendarPrintContainer).GetField("daysAppointmentForUser", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(container);
-                return report.Document.Pages.SelectMany(p => p.Items.OfType<PageText>()).Select(t => t.Text.Trim()).ToArray();
+                return report.Document.Pages.ToArray();
             }
+        }
+
+        /// <summary>
+        /// The printed lines of all pages.
+        /// </summary>
+        private static string[] Print(ConstantsAndEnums.CalendarViews view, int id)
+        {
+            return Pages(view, id).SelectMany(p => p.Items.OfType<PageText>()).Select(t => t.Text.Trim()).ToArray();
         }
 
         private static void Add(string table, params object[] namesAndValues)
@@ -106,6 +114,26 @@ namespace LDM.Tests
             Assert.Equal(1, lines.Count(l => l == "Client lunch"));
             Assert.DoesNotContain("Peter's own", lines);
             Assert.Equal(6, lines.Count(l => l.EndsWith("File motion")));
+        }
+
+        [Fact]
+        public void AFullPageStopsItsBodyAboveThePageFooter()
+        {
+            NewData();
+            for (int id = 1; id <= 40; id++)
+            {
+                Appointment(id, 1, "Meeting " + id, Day.AddHours(8).AddMinutes(id), 0, 1);
+            }
+
+            Page[] pages = Pages(ConstantsAndEnums.CalendarViews.Groups, 1);
+
+            Assert.True(pages.Length > 1);
+            foreach (Page page in pages)
+            {
+                // The page footer is placed last and starts with its rule line.
+                int rule = page.Items.FindLastIndex(item => item is PageLine);
+                Assert.All(page.Items.Take(rule), item => Assert.True(item.Top + item.Height <= page.Items[rule].Top + 0.001F));
+            }
         }
 
         [Fact]
