@@ -51,6 +51,7 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
     private bool isSyncingAppointments;
     private bool isSyncingTasks;
     private bool isSyncingContacts;
+    private readonly object syncLock = new object();
 
     #endregion Flags etc
 
@@ -379,20 +380,20 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
           SyncAppointmentsFunction = new SyncAppointmentsDelegate(this.ExportAppointments);
           SyncTasksFunction = new SyncTasksDelegate(this.ExportTasks);
           SyncContactsFunction = new SyncContactsDelegate(this.ExportContacts);
+          this.isSyncingAppointments = syncProfile.Appointments.RequireSync;
+          this.isSyncingTasks = syncProfile.Tasks.RequireSync;
+          this.isSyncingContacts = syncProfile.Contacts.RequireSync;
 
           if (syncProfile.Appointments.RequireSync)
           {
-            this.isSyncingAppointments = true;
             SyncAppointmentsFunction.BeginInvoke(new AsyncCallback(ExportAppointmentsCompleted), null);
           }
           if (syncProfile.Tasks.RequireSync)
           {
-            this.isSyncingTasks = true;
             SyncTasksFunction.BeginInvoke(new AsyncCallback(ExportTasksCompleted), null);
           }
           if (syncProfile.Contacts.RequireSync)
           {
-            this.isSyncingContacts = true;
             SyncContactsFunction.BeginInvoke(new AsyncCallback(ExportContactsCompleted), null);
           }
         }
@@ -551,8 +552,13 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
         SyncTracker.AbortedAppointmentSync = true;
         SyncTracker.Notifiers.NotifyItemSyncAborted(OutlookSyncItems.Appointments);
       }
-      this.isSyncingAppointments = false;
-      if (!this.isSyncingAppointments && !this.isSyncingTasks && !this.isSyncingContacts)
+      bool allCleared;
+      lock (this.syncLock)
+      {
+        this.isSyncingAppointments = false;
+        allCleared = !this.isSyncingAppointments && !this.isSyncingTasks && !this.isSyncingContacts;
+      }
+      if (allCleared)
       {
         SyncTracker.Notifiers.NotifySyncCompleted(this.ResolveResult(syncProfile));
       }
@@ -662,8 +668,13 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
         SyncTracker.AbortedTaskSync = true;
         SyncTracker.Notifiers.NotifyItemSyncAborted(OutlookSyncItems.Tasks);
       }
-      this.isSyncingTasks = false;
-      if (!this.isSyncingAppointments && !this.isSyncingTasks && !this.isSyncingContacts)
+      bool allCleared;
+      lock (this.syncLock)
+      {
+        this.isSyncingTasks = false;
+        allCleared = !this.isSyncingAppointments && !this.isSyncingTasks && !this.isSyncingContacts;
+      }
+      if (allCleared)
       {
         SyncTracker.Notifiers.NotifySyncCompleted(this.ResolveResult(syncProfile));
       }
@@ -771,8 +782,13 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
         SyncTracker.AbortedContactSync = true;
         SyncTracker.Notifiers.NotifyItemSyncAborted(OutlookSyncItems.Contacts);
       }
-      this.isSyncingContacts = false;
-      if (!this.isSyncingAppointments && !this.isSyncingTasks && !this.isSyncingContacts)
+      bool allCleared;
+      lock (this.syncLock)
+      {
+        this.isSyncingContacts = false;
+        allCleared = !this.isSyncingAppointments && !this.isSyncingTasks && !this.isSyncingContacts;
+      }
+      if (allCleared)
       {
         SyncTracker.Notifiers.NotifySyncCompleted(this.ResolveResult(syncProfile));
       }
@@ -899,21 +915,21 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
           SyncAppointmentsFunction = new SyncAppointmentsDelegate(this.ImportAppointments);
           SyncTasksFunction = new SyncTasksDelegate(this.ImportTasks);
           SyncContactsFunction = new SyncContactsDelegate(this.ImportContacts);
+          this.isSyncingAppointments = syncProfile.Appointments.RequireSync;
+          this.isSyncingTasks = syncProfile.Tasks.RequireSync;
+          this.isSyncingContacts = syncProfile.Contacts.RequireSync;
 
 
           if (syncProfile.Appointments.RequireSync)
           {
-            this.isSyncingAppointments = true;
             SyncAppointmentsFunction.BeginInvoke(new AsyncCallback(ImportAppointmentsCompleted), null);
           }
           if (syncProfile.Tasks.RequireSync)
           {
-            this.isSyncingTasks = true;
             SyncTasksFunction.BeginInvoke(new AsyncCallback(ImportTasksCompleted), null);
           }
           if (syncProfile.Contacts.RequireSync)
           {
-            this.isSyncingContacts = true;
             SyncContactsFunction.BeginInvoke(new AsyncCallback(ImportContactsCompleted), null);
           }
         }
@@ -1114,11 +1130,15 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
         SyncTracker.AbortedAppointmentSync = true;
         SyncTracker.Notifiers.NotifyItemSyncAborted(OutlookSyncItems.Appointments);
       }
-      this.isSyncingAppointments = false;
-      // The flags are plain fields shared by three callbacks on pool threads. Only the callback
-      // that sees all three flags cleared goes on to start Export or report completion, and both
-      // checks and writes happen without a lock.
-      if (!this.isSyncingAppointments && !this.isSyncingTasks && !this.isSyncingContacts)
+      // The flags are shared by three callbacks on pool threads, so each clears its own and tests
+      // all three under one lock; only the callback that saw all three cleared goes on.
+      bool allCleared;
+      lock (this.syncLock)
+      {
+        this.isSyncingAppointments = false;
+        allCleared = !this.isSyncingAppointments && !this.isSyncingTasks && !this.isSyncingContacts;
+      }
+      if (allCleared)
       {
         if (syncProfile.Export)
         {
@@ -1263,8 +1283,13 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
         SyncTracker.AbortedTaskSync = true;
         SyncTracker.Notifiers.NotifyItemSyncAborted(OutlookSyncItems.Tasks);
       }
-      this.isSyncingTasks = false;
-      if (!this.isSyncingAppointments && !this.isSyncingTasks && !this.isSyncingContacts)
+      bool allCleared;
+      lock (this.syncLock)
+      {
+        this.isSyncingTasks = false;
+        allCleared = !this.isSyncingAppointments && !this.isSyncingTasks && !this.isSyncingContacts;
+      }
+      if (allCleared)
       {
         if (syncProfile.Export)
         {
@@ -1408,8 +1433,13 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
         SyncTracker.AbortedContactSync = true;
         SyncTracker.Notifiers.NotifyItemSyncAborted(OutlookSyncItems.Contacts);
       }
-      this.isSyncingContacts = false;
-      if (!this.isSyncingAppointments && !this.isSyncingTasks && !this.isSyncingContacts)
+      bool allCleared;
+      lock (this.syncLock)
+      {
+        this.isSyncingContacts = false;
+        allCleared = !this.isSyncingAppointments && !this.isSyncingTasks && !this.isSyncingContacts;
+      }
+      if (allCleared)
       {
         if (syncProfile.Export)
         {
