@@ -1465,9 +1465,10 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
 
         foreach (Category category in this.outlookManager.Categories)
         {
-          // Only names with no matching appointment category ID (a result of 0 or less) are
-          // imported. Task categories are not consulted.
-          if (ellaDor.LDM.Business.Lite.DataCache.General.FindAppointmentCategoryIDFromName(category.Name) <= 0)
+          // Only names missing from the appointment or the task categories (an ID of 0 or less)
+          // are imported; SaveOutlookCategories adds each to the lists that lack it.
+          if (ellaDor.LDM.Business.Lite.DataCache.General.FindAppointmentCategoryIDFromName(category.Name) <= 0
+            || ellaDor.LDM.Business.Lite.DataCache.General.FindTaskCategoryIDFromName(category.Name) <= 0)
           {
             row = outlookCategories.NewRow();
             row["CategoryName"] = category.Name;

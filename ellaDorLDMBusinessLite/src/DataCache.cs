@@ -37,6 +37,15 @@ namespace ellaDor.LDM.Business.Lite
                 object id = OutlookLinks.CategoryID(AppointmentCategories, name);
                 return id == DBNull.Value ? 0 : Convert.ToInt32(id);
             }
+
+            /// <summary>
+            /// The ID of the task category of that name, or 0 when there is none.
+            /// </summary>
+            public static int FindTaskCategoryIDFromName(string name)
+            {
+                object id = OutlookLinks.CategoryID(TaskCategories, name);
+                return id == DBNull.Value ? 0 : Convert.ToInt32(id);
+            }
         }
 
         public static class UsersAndGroups

@@ -14,7 +14,8 @@ namespace LDM.Tests
 {
     /// <summary>
     /// Saved profiles synchronized as the scheduler does it, against a store file written here:
-    /// store S1 with the category Golf and the folders Calendar (C1), Tasks (T1) and Contacts (K1).
+    /// store S1 with the categories Golf and Court Hearing and the folders Calendar (C1), Tasks (T1)
+    /// and Contacts (K1).
     /// </summary>
     public class OutlookSyncTests
     {
@@ -116,6 +117,21 @@ namespace LDM.Tests
         }
 
         [Fact]
+        public void ATaskCategoryLdmHoldsOnlyForAppointmentsIsImportedAndStaysInOutlook()
+        {
+            WriteStore(string.Empty, "<Task><Subject>Call clerk</Subject><Categories>Court Hearing</Categories></Task>", string.Empty);
+            Save(Profile(ConflictResolution.CurrentWinsLoserDeleted));
+
+            Sync();
+            Sync();
+
+            DataRow category = Row("TaskCategories", "Court Hearing", "CategoryName");
+            Assert.NotNull(category);
+            Assert.Equal(category["CategoryID"], Row("Tasks", "Call clerk")["CategoryID"]);
+            Assert.Equal("Court Hearing", (string)XDocument.Load(StorePath).Descendants("Task").Single().Element("Categories"));
+        }
+
+        [Fact]
         public void AnAsynchronousSyncOfEveryKindCompletesOnce()
         {
             WriteStore(Appointment("A1", "Hearing", "", "2025-06-01"), "<Task><Subject>Call clerk</Subject></Task>", "<Contact><FirstName>Grace</FirstName></Contact>");
@@ -191,7 +207,7 @@ namespace LDM.Tests
         private static void WriteStore(string appointments, string tasks, string contacts)
         {
             Directory.CreateDirectory(Path.GetDirectoryName(StorePath));
-            File.WriteAllText(StorePath, "<Store Name='Personal Folders' StoreID='S1' Default='true'><Categories><Category Name='Golf' Color='olCategoryColorGreen' /></Categories>" +
+            File.WriteAllText(StorePath, "<Store Name='Personal Folders' StoreID='S1' Default='true'><Categories><Category Name='Golf' Color='olCategoryColorGreen' /><Category Name='Court Hearing' Color='olCategoryColorRed' /></Categories>" +
                 "<Folder Name='Calendar' Type='Calendar' EntryID='C1'>" + appointments + "</Folder>" +
                 "<Folder Name='Tasks' Type='Tasks' EntryID='T1'>" + tasks + "</Folder>" +
                 "<Folder Name='Contacts' Type='Contacts' EntryID='K1'>" + contacts + "</Folder></Store>");
