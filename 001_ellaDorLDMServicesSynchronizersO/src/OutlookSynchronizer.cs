@@ -539,6 +539,19 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
       }
     }
 
+    /// <summary>
+    /// Clears one kind's flag and tells whether all three kinds are done, under one lock, so that
+    /// only the last callback of a run goes on.
+    /// </summary>
+    private bool EndKind(ref bool isSyncing)
+    {
+      lock (this.syncLock)
+      {
+        isSyncing = false;
+        return !this.isSyncingAppointments && !this.isSyncingTasks && !this.isSyncingContacts;
+      }
+    }
+
     private void ExportAppointmentsCompleted(IAsyncResult result)
     {
       try
@@ -552,13 +565,7 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
         SyncTracker.AbortedAppointmentSync = true;
         SyncTracker.Notifiers.NotifyItemSyncAborted(OutlookSyncItems.Appointments);
       }
-      bool allCleared;
-      lock (this.syncLock)
-      {
-        this.isSyncingAppointments = false;
-        allCleared = !this.isSyncingAppointments && !this.isSyncingTasks && !this.isSyncingContacts;
-      }
-      if (allCleared)
+      if (this.EndKind(ref this.isSyncingAppointments))
       {
         SyncTracker.Notifiers.NotifySyncCompleted(this.ResolveResult(syncProfile));
       }
@@ -668,13 +675,7 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
         SyncTracker.AbortedTaskSync = true;
         SyncTracker.Notifiers.NotifyItemSyncAborted(OutlookSyncItems.Tasks);
       }
-      bool allCleared;
-      lock (this.syncLock)
-      {
-        this.isSyncingTasks = false;
-        allCleared = !this.isSyncingAppointments && !this.isSyncingTasks && !this.isSyncingContacts;
-      }
-      if (allCleared)
+      if (this.EndKind(ref this.isSyncingTasks))
       {
         SyncTracker.Notifiers.NotifySyncCompleted(this.ResolveResult(syncProfile));
       }
@@ -782,13 +783,7 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
         SyncTracker.AbortedContactSync = true;
         SyncTracker.Notifiers.NotifyItemSyncAborted(OutlookSyncItems.Contacts);
       }
-      bool allCleared;
-      lock (this.syncLock)
-      {
-        this.isSyncingContacts = false;
-        allCleared = !this.isSyncingAppointments && !this.isSyncingTasks && !this.isSyncingContacts;
-      }
-      if (allCleared)
+      if (this.EndKind(ref this.isSyncingContacts))
       {
         SyncTracker.Notifiers.NotifySyncCompleted(this.ResolveResult(syncProfile));
       }
@@ -1132,13 +1127,7 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
       }
       // The flags are shared by three callbacks on pool threads, so each clears its own and tests
       // all three under one lock; only the callback that saw all three cleared goes on.
-      bool allCleared;
-      lock (this.syncLock)
-      {
-        this.isSyncingAppointments = false;
-        allCleared = !this.isSyncingAppointments && !this.isSyncingTasks && !this.isSyncingContacts;
-      }
-      if (allCleared)
+      if (this.EndKind(ref this.isSyncingAppointments))
       {
         if (syncProfile.Export)
         {
@@ -1283,13 +1272,7 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
         SyncTracker.AbortedTaskSync = true;
         SyncTracker.Notifiers.NotifyItemSyncAborted(OutlookSyncItems.Tasks);
       }
-      bool allCleared;
-      lock (this.syncLock)
-      {
-        this.isSyncingTasks = false;
-        allCleared = !this.isSyncingAppointments && !this.isSyncingTasks && !this.isSyncingContacts;
-      }
-      if (allCleared)
+      if (this.EndKind(ref this.isSyncingTasks))
       {
         if (syncProfile.Export)
         {
@@ -1433,13 +1416,7 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
         SyncTracker.AbortedContactSync = true;
         SyncTracker.Notifiers.NotifyItemSyncAborted(OutlookSyncItems.Contacts);
       }
-      bool allCleared;
-      lock (this.syncLock)
-      {
-        this.isSyncingContacts = false;
-        allCleared = !this.isSyncingAppointments && !this.isSyncingTasks && !this.isSyncingContacts;
-      }
-      if (allCleared)
+      if (this.EndKind(ref this.isSyncingContacts))
       {
         if (syncProfile.Export)
         {
