@@ -154,6 +154,25 @@ namespace LDM.Tests
         }
 
         [Fact]
+        public void NextWithNoSavedProfileSelectedStaysOnTheProfileStep()
+        {
+            OutlookSyncProfiles profiles = new OutlookSyncProfiles(TestEnvironment.Home);
+            OutlookSyncProfile profile = new OutlookSyncProfile();
+            profile.Name = "Tasks only";
+            profile.DataStore = new NameIDPair("Personal Folders", "S1");
+            profiles.Add(profile);
+            profiles.Save(TestEnvironment.Home);
+            Open();
+
+            Next(Steps.WorkingWithOutlook);
+            Next(Steps.ProfileSelection);
+            Field<Infragistics.Win.UltraWinListView.UltraListView>("lvSavedProfiles").SelectedItems.Clear();
+            Next(Steps.ProfileSelection);
+            Pump(() => messages.Count > 0);
+            Assert.Equal(new[] { "Error" }, messages);
+        }
+
+        [Fact]
         public void TheInstructionsTurnedOffAreSkippedAndStayOff()
         {
             Open();

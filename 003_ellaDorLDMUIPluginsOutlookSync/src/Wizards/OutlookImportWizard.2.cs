@@ -129,9 +129,9 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Wizards
         {
             try
             {
-                // BindOwners runs before EndInvoke and off the UI thread, binding the grid to
+                // BindOwners runs before EndInvoke, on the UI thread, binding the grid to
                 // ldm.CalendarInfo as filled by the analysis.
-                BindOwners();
+                this.Invoke((MethodInvoker)BindOwners);
 
                 string outlookVersion = string.Empty;
                 string outlookInternalVersion = string.Empty;
@@ -642,14 +642,18 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Wizards
                             summary = lblE_CategorySummary;
                             errors = lblE_CategoryErrors;
                         }
+                        summaryText = "  Synchronization aborted.";
                         break;
                 }
 
-                // Categories set neither lblItem nor prgItem, so aborting the category pass throws
-                // here and the error is shown through DisplayError instead of the abort text.
-                prgItem.Visible = false;
-                lblItem.Text = summaryText;
-                lblItem.Appearance.Image = Properties.Resources.error1;
+                // Categories set neither lblItem nor prgItem, so an aborted category pass shows
+                // only its summary.
+                if (lblItem != null)
+                {
+                    prgItem.Visible = false;
+                    lblItem.Text = summaryText;
+                    lblItem.Appearance.Image = Properties.Resources.error1;
+                }
                 Application.DoEvents();
 
                 summary.Text = summaryText;

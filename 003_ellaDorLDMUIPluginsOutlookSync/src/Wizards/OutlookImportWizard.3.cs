@@ -86,8 +86,8 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Wizards
                 Application.DoEvents();
                 ToggleSyncItems(false);
                 Application.DoEvents();
-                // The chained assignment gives all three labels the same image value.
-                lblAppointments.Appearance.Image = lblTasks.Appearance.Image = lblContacts.Appearance.Image = false;
+                // The chained assignment clears the image of all three labels.
+                lblAppointments.Appearance.Image = lblTasks.Appearance.Image = lblContacts.Appearance.Image = null;
                 lblAppointments.Text = "Appointments: ";
                 lblTasks.Text = "Tasks:";
                 lblContacts.Text = "Contacts:";

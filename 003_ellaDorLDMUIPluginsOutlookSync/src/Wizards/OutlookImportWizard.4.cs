@@ -384,7 +384,8 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Wizards
         /// </returns>
         private bool ProcessNext()
         {
-            // Set the default return value to true. Any change will be done within the switch block.
+            // Set the default return value to true. Any change will be done within the switch block,
+            // or by an error, which keeps the wizard on this step.
             bool retValue = true;
 
             try
@@ -644,6 +645,7 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Wizards
                 Application.DoEvents();
 
                 DisplayError(ex);
+                retValue = false;
             }
 
             return retValue;

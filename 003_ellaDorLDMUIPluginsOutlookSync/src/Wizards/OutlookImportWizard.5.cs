@@ -535,7 +535,7 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Wizards
 
                 if (InvokeRequired)
                 {
-                    Invoke((MethodInvoker)(() => { SetProgressBarCaption(string.Empty); }));
+                    Invoke((MethodInvoker)(() => { SetProgressBarCaption("Initializing Sync ..."); }));
                 }
                 else
                 {
@@ -823,12 +823,13 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Wizards
 
         private void chkNoOutlookHelp_CheckedChanged(object sender, EventArgs e)
         {
+            // ignoreEvents stops the paired instructions checkbox from calling back into this
+            // handler while it is being toggled. It is checked before the try, so the finally
+            // block clears only the flag this handler set.
+            if (ignoreEvents) return;
+
             try
             {
-                // ignoreEvents stops the paired instructions checkbox from calling back into this
-                // handler while it is being toggled. The finally block always clears the flag.
-                if (ignoreEvents) return;
-
                 Application.UseWaitCursor = true;
                 Application.DoEvents();
                 ignoreEvents = true;

@@ -27,10 +27,10 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Wizards
 
         private void chkShowOutlookInstructions_CheckedChanged(object sender, EventArgs e)
         {
+            if (ignoreEvents) return;
+
             try
             {
-                if (ignoreEvents) return;
-
                 Application.UseWaitCursor = true;
 
                 Application.DoEvents();

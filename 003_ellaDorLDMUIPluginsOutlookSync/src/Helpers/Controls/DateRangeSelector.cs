@@ -185,8 +185,8 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Helpers.Controls
 
                 vli = this.optRangeStart.Items[Index];
                 vli.DataValue = ConstantsAndEnums.DateRangeOptions.Today;
-                // DateTime.Today is read once, when the control is built, and is not refreshed
-                // afterwards.
+                // DateTime.Today is read here, when the control is built, and again on each
+                // selection change.
                 this.optRangeStart.Items[Index].Tag = DateTime.Today;
 
                 vli = this.optRangeEnd.Items[Index];
@@ -270,6 +270,10 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Helpers.Controls
                     this.ignoreEvents = true;
                     this.ignoreEvents = false;
                 }
+
+                // Today is read again, so a control left open past midnight gives the new day.
+                this.optRangeStart.Items[1].Tag = DateTime.Today;
+                this.optRangeEnd.Items[1].Tag = DateTime.Today.AddDays(1).Subtract(TimeSpan.FromSeconds(1));
 
                 // Each bound comes from the checked item's Tag; a null Tag becomes
                 // DateTime.MinValue.
