@@ -1,7 +1,9 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using ellaDor.LDM.Business.Lite;
@@ -95,6 +97,20 @@ namespace LDM.Tests
             Assert.Contains("Due High File motion", lines);
             Assert.Equal(5, lines.Count(l => l == "OverDue High File motion"));
             Assert.Equal(1, lines.Count(l => l == "Complete VeryHigh Review contract"));
+
+            // Where the day comes before the month, the task is still due on its day and overdue after it.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+            try
+            {
+                lines = Print(ConstantsAndEnums.CalendarViews.Users, 1);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Contains("Due High File motion", lines);
+            Assert.Equal(5, lines.Count(l => l == "OverDue High File motion"));
         }
 
         [Fact]
@@ -133,6 +149,35 @@ namespace LDM.Tests
                 // The page footer is placed last and starts with its rule line.
                 int rule = page.Items.FindLastIndex(item => item is PageLine);
                 Assert.All(page.Items.Take(rule), item => Assert.True(item.Top + item.Height <= page.Items[rule].Top + 0.001F));
+            }
+        }
+
+        [Fact]
+        public void AFontSizeChosenWhenTheFirstRunFoundNoDataDoesNotFail()
+        {
+            NewData();
+            CalendarSelectionInfo selection = new CalendarSelectionInfo(1);
+            selection.CalendarView = ConstantsAndEnums.CalendarViews.Cases;
+            selection.SelectedRange.StartDate = Day;
+            string message = null;
+            using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer())
+            {
+                closer.Interval = 200;
+                closer.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                    {
+                        message = open.Text;
+                        open.Close();
+                    }
+                };
+                closer.Start();
+                using (CalendarPrintContainer container = new CalendarPrintContainer(selection))
+                {
+                    Assert.Equal("Error", message);
+                    object label = typeof(CalendarPrintContainer).GetField("lblLarger", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(container);
+                    typeof(System.Windows.Forms.Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(label, new object[] { EventArgs.Empty });
+                }
             }
         }
 

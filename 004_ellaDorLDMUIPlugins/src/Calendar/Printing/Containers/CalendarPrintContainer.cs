@@ -307,7 +307,7 @@ namespace ellaDor.LDM.UI.Plugins.Calendar.Printing.Containers
                     calendarSelections.TaskStatus |=
                         ConstantsAndEnums.TaskStatus.Completed;
                 }
-                calendarSelections.PeriodView = (ConstantsAndEnums.CalendarViews)Convert.ToInt32(this.optCalendarTypes.Value);
+                calendarSelections.PeriodView = (ConstantsAndEnums.CalendarViews)Convert.ToInt32(this.optCurrentSelection.Value);
                 calendarSelections.SelectedRange.StartDate = Convert.ToDateTime(this.dtpStartDate.Value);
                 calendarSelections.SelectedRange.EndDate = Convert.ToDateTime(this.dtpEndDate.Value);
 
@@ -896,8 +896,8 @@ namespace ellaDor.LDM.UI.Plugins.Calendar.Printing.Containers
 
                 }
 
-                // This is the only place daysAppointmentForUser is assigned. FontSize_Click and
-                // ultraButton1_Click need one successful run before they can work.
+                // This is the only place daysAppointmentForUser is assigned. FontSize_Click runs it
+                // again only after one successful run; ultraButton1_Click needs one to work.
                 this.daysAppointmentForUser = new DaysAppointmentForUser(this.style.BaseFontSize);
                 daysAppointmentForUser.StartDateTime = startDateTime;
                 daysAppointmentForUser.EndDateTime = endDateTime;
@@ -1014,8 +1014,8 @@ namespace ellaDor.LDM.UI.Plugins.Calendar.Printing.Containers
                 if (optCurrentSelection.CheckedIndex == -1)
                 {
                     // endDateTime here is RunReport's exclusive bound, one day after the last
-                    // printed day.
-                    this.reportTitle = string.Format("{0} - {1} {2} {3} {4}", reportTitle, "Calendar from", startDateTime.ToLongDateString(), "to", endDateTime.ToLongDateString());
+                    // printed day, so the title ends on the day before it.
+                    this.reportTitle = string.Format("{0} - {1} {2} {3} {4}", reportTitle, "Calendar from", startDateTime.ToLongDateString(), "to", endDateTime.AddDays(-1).ToLongDateString());
                 }
                 else
                 {
@@ -1394,10 +1394,13 @@ namespace ellaDor.LDM.UI.Plugins.Calendar.Printing.Containers
             Select(label);
             FontSizes fontSize = (FontSizes)label.Tag;
             Application.DoEvents();
-            this.daysAppointmentForUser.FontSize = fontSize;
+            if (this.daysAppointmentForUser != null)
+                this.daysAppointmentForUser.FontSize = fontSize;
             style = new Styles((int)fontSize);
-            // Requires an earlier successful RunReport, otherwise daysAppointmentForUser is null.
-            daysAppointmentForUser.Run(true);
+            // Before a RunReport that found data there is no report to run again; the style above
+            // still sets the size of the next one.
+            if (this.daysAppointmentForUser != null)
+                daysAppointmentForUser.Run(true);
             Cursor = Cursors.Default;
             Application.DoEvents();
         }

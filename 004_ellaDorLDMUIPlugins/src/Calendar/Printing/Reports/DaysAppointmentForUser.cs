@@ -177,9 +177,9 @@ namespace ellaDor.LDM.UI.Plugins.Calendar.Printing.Reports
 				txtEndDateTime.Text = txtEndDateTime.Text.ToString().Replace("*", string.Empty);
 				endTime = DateTime.Parse(txtEndDateTime.Text.ToString()).ToShortTimeString();
 				endTime = (endTime.Length == 7)? string.Format("0{0}", endTime) : endTime;
-				// Any non-blank RecurrenceID marks the end time with "*", including "0". The task
-				// path below treats "0" as not recurring.
-				endTime = (txtRucurrenceID.Text.Trim() != string.Empty)? string.Format("{0}{1}", endTime, "*") : endTime;
+				// A RecurrenceID other than blank or "0" marks the end time with "*", as the task
+				// path below does.
+				endTime = (txtRucurrenceID.Text.Trim() != string.Empty && txtRucurrenceID.Text.Trim() != "0")? string.Format("{0}{1}", endTime, "*") : endTime;
 	
 				txtStartDateTime.Text = startTime;
 				txtEndDateTime.Text = endTime;
@@ -296,8 +296,9 @@ namespace ellaDor.LDM.UI.Plugins.Calendar.Printing.Reports
 						else
 						{
 							// Compares only the date parts of the due date and the group's start
-							// date. Below zero means overdue, zero means due that day.
-							dateCompareValue = System.DateTime.Compare(System.DateTime.Parse(formattedShortDueDate).Date, 
+							// date. Below zero means overdue, zero means due that day. The due
+							// date was built as MM/dd/yyyy, so it is read back in that order.
+							dateCompareValue = System.DateTime.Compare(System.DateTime.Parse(formattedShortDueDate, System.Globalization.CultureInfo.InvariantCulture).Date, 
 								System.DateTime.Parse(txtAppointmentTaskGroupHeaderStartDateTime.Text).Date);
 
 							if (dateCompareValue < 0)

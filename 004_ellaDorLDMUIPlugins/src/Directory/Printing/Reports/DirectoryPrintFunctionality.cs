@@ -131,12 +131,20 @@ namespace ellaDor.LDM.UI.Plugins.Directory.Printing.Reports
 			//Make the font smaller if it does not fit in the box.
 			while (Convert.ToDouble(textSize.Width) > textBoxSize.Width)
 			{
+				Font previousFont = font;
 				font = new Font("Arial", font.Size - 0.5f, FontStyle.Regular );
+				previousFont.Dispose();
 				textSize = graphicsObject.MeasureString(text, font);
 			}
 			// Text is right-aligned in the band and centred vertically in it.
 			PointF location = new PointF(textBoxSize.Width - textSize.Width, textSpace.Top + (textSpace.Height - textSize.Height) / 2);
-			graphicsObject.DrawString(text, font, new SolidBrush(Color.DimGray), location);
+			SolidBrush textBrush = new SolidBrush(Color.DimGray);
+			graphicsObject.DrawString(text, font, textBrush, location);
+			// Only the bitmap stays in use, as the watermark.
+			textBrush.Dispose();
+			font.Dispose();
+			graphicsObject.Dispose();
+			watermarkImage.Dispose();
 
 			directoryPrint.Watermark = imageBitmap;
 			directoryPrint.WatermarkAlignment = DataDynamics.ActiveReports.PictureAlignment.Center;
