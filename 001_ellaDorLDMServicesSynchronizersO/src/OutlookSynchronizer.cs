@@ -400,15 +400,15 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
         else
         {
           SyncTracker.Notifiers.NotifySyncStarted();
-          if (syncProfile.Appointments.RequireSync)
+          if (!SyncTracker.Transient.SkipAppointmentSync)
           {
             this.ExportAppointments();
           }
-          if (syncProfile.Tasks.RequireSync)
+          if (!SyncTracker.Transient.SkipTaskSync)
           {
             this.ExportTasks();
           }
-          if (syncProfile.Contacts.RequireSync)
+          if (!SyncTracker.Transient.SkipContactSync)
           {
             this.ExportContacts();
           }
@@ -944,15 +944,17 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
           }
 
           SyncTracker.Notifiers.NotifySyncStarted();
-          if (syncProfile.Appointments.RequireSync)
+          // A kind whose export folder is unavailable is skipped, as the log says, and the others
+          // go on.
+          if (!SyncTracker.Transient.SkipAppointmentSync)
           {
             this.ImportAppointments();
           }
-          if (syncProfile.Tasks.RequireSync)
+          if (!SyncTracker.Transient.SkipTaskSync)
           {
             this.ImportTasks();
           }
-          if (syncProfile.Contacts.RequireSync)
+          if (!SyncTracker.Transient.SkipContactSync)
           {
             this.ImportContacts();
           }
@@ -1065,9 +1067,8 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
           SyncTracker.Progress.AppointmentProgress = 0;
 
           // Each unmarked row is looked up directly by ID, because the date and privacy filter can
-          // hide items that still exist. Found items are marked and kept. A lookup that throws is
-          // ignored, and newAppointment then keeps the value from the previous row or the earlier
-          // loop, so that stale item is marked instead of the missing one.
+          // hide items that still exist. Found items are marked and kept. A lookup throws when the
+          // mail client no longer has the item, and that row stays unmarked.
           foreach (DataRow row in SyncTracker.ProcessTracker.Appointments.UnmarkedItems.Rows)
           {
             DateTime LPMSyncDate = Convert.ToDateTime(row["LastModifiedOn"]);
@@ -1077,7 +1078,7 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
             }
             catch
             {
-
+              newAppointment = null;
             }
             if (newAppointment != null)
             {
@@ -1226,7 +1227,7 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
             }
             catch
             {
-
+              newTask = null;
             }
             if (newTask != null)
             {
@@ -1371,7 +1372,7 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
             }
             catch
             {
-
+              newContact = null;
             }
             if (newContact != null)
             {
@@ -1564,8 +1565,8 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
         bool tasksAborted = profile.Tasks.RequireSync && SyncTracker.AbortedTaskSync;
         bool contactsAborted = profile.Contacts.RequireSync && SyncTracker.AbortedContactSync;
 
-        //Alll aborted
-        if (appointmentsAborted && tasksAborted != false && contactsAborted != false)
+        //All that the profile syncs aborted
+        if ((appointmentsAborted || tasksAborted || contactsAborted) && appointmentsAborted == profile.Appointments.RequireSync && tasksAborted == profile.Tasks.RequireSync && contactsAborted == profile.Contacts.RequireSync)
         {
           result = ellaDor.LDM.Shared.Utilities.ConstantsAndEnums.NotifyEvents.OutlookSyncAborted;
         }

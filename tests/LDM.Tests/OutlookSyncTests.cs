@@ -117,6 +117,20 @@ namespace LDM.Tests
         }
 
         [Fact]
+        public void AKindWhoseExportFolderIsMissingIsSkippedAlone()
+        {
+            WriteStore(Appointment("A1", "Hearing", "", "2025-06-01"), "<Task><Subject>Call clerk</Subject></Task>", string.Empty);
+            OutlookSyncProfile profile = Profile(ConflictResolution.CurrentWinsLoserDeleted);
+            profile.Appointments.ExportFolder = Folder("C9");
+            Save(profile);
+
+            Assert.Equal(ConstantsAndEnums.NotifyEvents.OutlookSyncCompleted, Sync());
+
+            Assert.Null(Row("Appointments", "Hearing"));
+            Assert.NotNull(Row("Tasks", "Call clerk"));
+        }
+
+        [Fact]
         public void ATaskCategoryLdmHoldsOnlyForAppointmentsIsImportedAndStaysInOutlook()
         {
             WriteStore(string.Empty, "<Task><Subject>Call clerk</Subject><Categories>Court Hearing</Categories></Task>", string.Empty);
