@@ -55,6 +55,9 @@ namespace ellaDor.LDM.Shared.Loggers
         {
             try
             {
+                // The day's file is picked again for each entry, so a process that runs past
+                // midnight logs the new day into the new day's file.
+                OSLog = LogInfo.LogDirectories.OutlookSyncDirectory + DateTime.Today.ToString("ddMyy") + ".log";
                 // Create a writer and open the file
                 using (StreamWriter sw = File.AppendText(OSLog))
                 {
