@@ -112,6 +112,14 @@ namespace LDM.Tests
 
             Next(Steps.WorkingWithOutlook);
             Next(Steps.ProfileSelection);
+            // Next with no saved profile selected shows the error and stays on this step.
+            Infragistics.Win.UltraWinListView.UltraListView list = Field<Infragistics.Win.UltraWinListView.UltraListView>("lvSavedProfiles");
+            list.SelectedItems.Clear();
+            Next(Steps.ProfileSelection);
+            Pump(() => messages.Count > 0);
+            Assert.Equal(new[] { "Error" }, messages);
+            messages.Clear();
+            list.SelectedItems.Add(list.Items[0]);
             Field<Button>("btnSynchronizeNow").PerformClick();
             Pump(() => Field<bool>("syncCompleted"));
 
@@ -151,25 +159,6 @@ namespace LDM.Tests
 
             Assert.Empty(messages);
             Assert.Single(Database.Table("Contacts").Select("FirstName = 'Grace'"));
-        }
-
-        [Fact]
-        public void NextWithNoSavedProfileSelectedStaysOnTheProfileStep()
-        {
-            OutlookSyncProfiles profiles = new OutlookSyncProfiles(TestEnvironment.Home);
-            OutlookSyncProfile profile = new OutlookSyncProfile();
-            profile.Name = "Tasks only";
-            profile.DataStore = new NameIDPair("Personal Folders", "S1");
-            profiles.Add(profile);
-            profiles.Save(TestEnvironment.Home);
-            Open();
-
-            Next(Steps.WorkingWithOutlook);
-            Next(Steps.ProfileSelection);
-            Field<Infragistics.Win.UltraWinListView.UltraListView>("lvSavedProfiles").SelectedItems.Clear();
-            Next(Steps.ProfileSelection);
-            Pump(() => messages.Count > 0);
-            Assert.Equal(new[] { "Error" }, messages);
         }
 
         [Fact]
