@@ -11,7 +11,7 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Wizards {
         ///Required method for Designer support - do not modify
         ///the contents of this method with the code editor.
         ///</summary>
-        private void InitializeComponentPart3() {
+        private void InitializeRemainingPagesAndForm() {
             tvAnalysedResults.AfterExpand += new Infragistics.Win.UltraWinTree.AfterNodeChangedEventHandler(this.tvAnalysedResults_AfterExpand);
             tvAnalysedResults.AfterCheck += new Infragistics.Win.UltraWinTree.AfterNodeChangedEventHandler(this.tvAnalysedResults_AfterCheck);
             tvAnalysedResults.AfterActivate += new Infragistics.Win.UltraWinTree.AfterNodeChangedEventHandler(this.tvAnalysedResults_AfterActivate);

@@ -2075,8 +2075,8 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Wizards
             this.ultraListView1.Items.AddRange(new Infragistics.Win.UltraWinListView.UltraListViewItem[] {
             CalendarOwners,
             TaskOwners});
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
+            this.InitializeOptionsAndAnalysisPages();
+            this.InitializeRemainingPagesAndForm();
         }
 
         #endregion

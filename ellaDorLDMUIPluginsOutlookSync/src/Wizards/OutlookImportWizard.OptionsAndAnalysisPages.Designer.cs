@@ -16,7 +16,7 @@ namespace ellaDor.LDM.UI.Plugins.OutlookSync.Wizards
         /// Conflict choice values: 1 keeps the LDMoffice item, 2 keeps Outlook's, 0 keeps the
         /// newest.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeOptionsAndAnalysisPages()
         {
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
