@@ -309,7 +309,7 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
 
         OutlookSyncLogger.Log("Sync started.");
 
-        // autoInvokeExport is set to true right here, so BeginExport1 will export whenever the
+        // autoInvokeExport is set to true right here, so BeginExport will export whenever the
         // profile exports.
         autoInvokeExport = true;
         exportRequired = syncProfile.Export;
@@ -421,7 +421,7 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
       }
     }
 
-    private void BeginExport1()
+    private void BeginExport()
     {
       try
       {

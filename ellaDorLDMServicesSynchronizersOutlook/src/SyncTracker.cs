@@ -284,11 +284,11 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
             public delegate void SyncCompletedDelegate(ConstantsAndEnums.NotifyEvents result);
             public delegate void CategorySyncStartedDelegate();
             public delegate void CategorySyncCompletedDelegate();
-            public delegate void AppointmentSyncStatedDelegate();
+            public delegate void AppointmentSyncStartedDelegate();
             public delegate void AppointmentSyncCompletedDelegate();
-            public delegate void TaskSyncStatedDelegate();
+            public delegate void TaskSyncStartedDelegate();
             public delegate void TaskSyncCompletedDelegate();
-            public delegate void ContactSyncStatedDelegate();
+            public delegate void ContactSyncStartedDelegate();
             public delegate void ContactSyncCompletedDelegate();
 
             public delegate void ItemSyncStartedDelegate(ellaDor.LDM.Shared.Utilities.OutlookSync.OutlookSyncItems item);
@@ -311,11 +311,11 @@ namespace ellaDor.LDM.Services.Synchronizers.Outlook
             public static event SyncCompletedDelegate SyncCompleted;
             public static event CategorySyncStartedDelegate CategorySyncStarted;
             public static event CategorySyncCompletedDelegate CategorySyncCompleted;
-            public static event AppointmentSyncStatedDelegate AppointmentSyncStarted;
+            public static event AppointmentSyncStartedDelegate AppointmentSyncStarted;
             public static event AppointmentSyncCompletedDelegate AppointmentSyncCompleted;
-            public static event TaskSyncStatedDelegate TaskSyncStarted;
+            public static event TaskSyncStartedDelegate TaskSyncStarted;
             public static event TaskSyncCompletedDelegate TaskSyncCompleted;
-            public static event ContactSyncStatedDelegate ContactSyncStarted;
+            public static event ContactSyncStartedDelegate ContactSyncStarted;
             public static event ContactSyncCompletedDelegate ContactSyncCompleted;
 
             public static event ItemSyncStartedDelegate ItemSyncStarted;

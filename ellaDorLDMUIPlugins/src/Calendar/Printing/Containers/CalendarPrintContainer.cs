@@ -935,7 +935,7 @@ namespace ellaDor.LDM.UI.Plugins.Calendar.Printing.Containers
         /// Builds the same sorted view from a single data call. It uses SelectedRange as stored,
         /// without the one-day extension that RunReport applies.
         /// </summary>
-        private void NewWay()
+        private void RunReportFromPrintData()
         {
             ellaDor.LDM.Business.Lite.Calendar.Calendar calendar = new ellaDor.LDM.Business.Lite.Calendar.Calendar();
             DataTable reportData = null;

@@ -340,7 +340,7 @@ namespace ellaDor.LDM.UI.Plugins.Calendar.Printing.Reports
 			}
 		}
 
-		private void FormatDataFormReport()
+		private void FormatDataForReport()
 		{
 
 			try
@@ -390,11 +390,11 @@ namespace ellaDor.LDM.UI.Plugins.Calendar.Printing.Reports
 
 		#region Event Handlers
 
-		private void DaysAppointmentForUserNew_ReportStart(object sender, EventArgs eArgs)
+		private void DaysAppointmentForUser_ReportStart(object sender, EventArgs eArgs)
 		{
 			// Fonts are applied before any section formats, so every row uses the chosen size.
 			SetFont(); 
-			FormatDataFormReport();
+			FormatDataForReport();
 		}
 
 		private void groupHeader3_Format(object sender, EventArgs eArgs)
@@ -1121,7 +1121,7 @@ namespace ellaDor.LDM.UI.Plugins.Calendar.Printing.Reports
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold; ", "Heading3", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 14pt; ddo-char-set: 204; color: #00FF00; ", "Normal1", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; ddo-char-set: 204; color: #FF0000; ", "Normal2", "Normal"));
-			this.ReportStart += new System.EventHandler(this.DaysAppointmentForUserNew_ReportStart);
+			this.ReportStart += new System.EventHandler(this.DaysAppointmentForUser_ReportStart);
 			((System.ComponentModel.ISupportInitialize)(this.txtDatePrinted)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtReportTitle)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtAppointmentDescription)).EndInit();
