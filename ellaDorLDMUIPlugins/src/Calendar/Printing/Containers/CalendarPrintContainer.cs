@@ -870,8 +870,7 @@ namespace ellaDor.LDM.UI.Plugins.Calendar.Printing.Containers
                 }
 
                 reportData = GetReportData(appointmentData, taskData, startDateTime, endDateTime);
-                DataView reportDataView = null;
-                reportDataView = new DataView(reportData);
+                DataView reportDataView = new DataView(reportData);
                 // Sorting by name, then day, then item kind, then times groups the printout by
                 // person and day. Placeholders carry the day as their DueDate and StartDateTime so
                 // they sort into their day.
@@ -951,8 +950,7 @@ namespace ellaDor.LDM.UI.Plugins.Calendar.Printing.Containers
                
                 reportData = calendar.GetCalendarDataForPrint(calendarSelections);
 
-                DataView reportDataView = null;
-                reportDataView = new DataView(reportData);
+                DataView reportDataView = new DataView(reportData);
                 if (reportData.Rows.Count > 0)
                 {
                     StringBuilder sortBuilder = new StringBuilder();
@@ -1389,8 +1387,7 @@ namespace ellaDor.LDM.UI.Plugins.Calendar.Printing.Containers
             // starts.
             Application.DoEvents();
             DeselectAll();
-            UltraLabel label = null;
-            label = (UltraLabel)sender;
+            UltraLabel label = (UltraLabel)sender;
             Select(label);
             FontSizes fontSize = (FontSizes)label.Tag;
             Application.DoEvents();

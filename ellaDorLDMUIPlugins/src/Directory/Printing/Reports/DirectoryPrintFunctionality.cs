@@ -239,8 +239,7 @@ namespace ellaDor.LDM.UI.Plugins.Directory.Printing.Reports
 					ContactInformation contactInformation = searchHandler.GetContactDetails(contactDetailSet, sourceDB);
 					isMasked = contactInformation.IsMasked;
 					string displayData = isMasked == true ? "<<Details not available>>" : GetContactDetails(contactInformation);
-					string displayLabel = string.Empty;
-					displayLabel = contactInformation.ContactPerson.Content;
+					string displayLabel = contactInformation.ContactPerson.Content;
 					// Doubled ampersands are turned back into one, so the printed text shows a
 					// single ampersand.
 					displayLabel = displayLabel.Replace("&&","&");
